@@ -1,0 +1,12 @@
+using battle.common;
+using haxe.lang;
+namespace battle.common{
+	/// <summary>
+	/// Objects that advance when called with an int time value.
+	/// </summary>
+	public interface Updatable : haxe.lang.IHxObject
+	{
+		void update(int time);
+		
+	}
+}

@@ -1,0 +1,8 @@
+namespace haxe.lang {
+    /// <summary>
+    /// Enum with a single member, EMPTY.
+    /// </summary>
+    public enum EmptyObject : int {
+        EMPTY
+    }
+}

@@ -1,0 +1,9 @@
+namespace slapi.data {
+    /// <summary>
+    /// Idle is 0.
+    /// </summary>
+    public enum ResearchStateType : int {
+        @Idle,
+        @Research
+    }
+}

@@ -1,0 +1,9 @@
+namespace slapi.data.periodicEvents {
+    /// <summary>
+    /// active is 0.
+    /// </summary>
+    public enum PeriodicEventPhase : int {
+        @active,
+        @await
+    }
+}
