@@ -801,8 +801,7 @@ namespace requests {
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
 			string __temp_strVal__5 = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (global::haxe.lang.Runtime.toString(((object) (__fn_float1) ))) : (global::haxe.lang.Runtime.toString(((object) (__fn_dyn1) ))) );
-			// getField is called with throwErrors set, so a response with no state field raises an
-			// error instead of yielding null.
+			// A response with no state field gives null, which is printed as "null".
 			object rawState = global::haxe.lang.Runtime.getField(new global::haxe.format.JsonParser(__temp_strVal__5).doParse(), "state", 67859985, true);
 			return global::haxe.format.JsonPrinter.print(rawState, default(global::haxe.lang.Function), " ");
 		}

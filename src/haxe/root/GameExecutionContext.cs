@@ -12,7 +12,7 @@ namespace haxe.root{
 		}
 		
 		
-		public GameExecutionContext(object config, global::UsersStorage storage)
+		public GameExecutionContext(object config, global::haxe.root.UsersStorage storage)
 		{
 			global::haxe.root.GameExecutionContext.__hx_ctor__GameExecutionContext(this, config, storage);
 		}
@@ -22,12 +22,12 @@ namespace haxe.root{
 		/// The config must provide url and gameUrl. Both are wrapped in AdminUrl, and the game URL
 		/// is traced.
 		/// </summary>
-		protected static   void __hx_ctor__GameExecutionContext(global::haxe.root.GameExecutionContext __hx_this, object config, global::UsersStorage storage)
+		protected static   void __hx_ctor__GameExecutionContext(global::haxe.root.GameExecutionContext __hx_this, object config, global::haxe.root.UsersStorage storage)
 		{
 			__hx_this.config = config;
 			__hx_this.usersStorage = storage;
-			__hx_this.adminUrl = new global::AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "url", 5843823, true)));
-			__hx_this.gameUrl = new global::AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)));
+			__hx_this.adminUrl = new global::haxe.root.AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "url", 5843823, true)));
+			__hx_this.gameUrl = new global::haxe.root.AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)));
 			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( " 000 " + global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)) ), 0.0, ((object) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"new", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{108})) ));
 		}
 		
@@ -41,7 +41,7 @@ namespace haxe.root{
 		public static   void init(string configPath, string version)
 		{
 			object _data = new global::haxe.format.JsonParser(global::sys.io.File.getContent(configPath)).doParse();
-			global::haxe.root.GameExecutionContext.instance = new global::haxe.root.GameExecutionContext(_data, new global::UsersStorage(( ( global::haxe.io.Path.directory(configPath) + "/" ) + global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(_data, "authDataPath", 108529783, true)) )));
+			global::haxe.root.GameExecutionContext.instance = new global::haxe.root.GameExecutionContext(_data, new global::haxe.root.UsersStorage(( global::haxe.io.Path.addTrailingSlash(global::haxe.io.Path.directory(configPath)) + global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(_data, "authDataPath", 108529783, true)) )));
 			global::haxe.root.GameExecutionContext.instance.version = version;
 		}
 		
@@ -51,13 +51,13 @@ namespace haxe.root{
 		/// </summary>
 		public static   global::haxe.root.GameExecutionContext instance;
 		
-		public  global::AdminUrl adminUrl;
+		public  global::haxe.root.AdminUrl adminUrl;
 		
-		public  global::AdminUrl gameUrl;
+		public  global::haxe.root.AdminUrl gameUrl;
 		
 		public  object config;
 		
-		public  global::UsersStorage usersStorage;
+		public  global::haxe.root.UsersStorage usersStorage;
 		
 		public  string version;
 		
@@ -200,14 +200,14 @@ namespace haxe.root{
 				{
 					case (int)1030699552:
 					{
-						this.adminUrl = ((global::AdminUrl) (value) );
+						this.adminUrl = ((global::haxe.root.AdminUrl) (value) );
 						return value;
 					}
 					
 					
 					case (int)158429853:
 					{
-						this.gameUrl = ((global::AdminUrl) (value) );
+						this.gameUrl = ((global::haxe.root.AdminUrl) (value) );
 						return value;
 					}
 					
@@ -221,7 +221,7 @@ namespace haxe.root{
 					
 					case (int)15507539:
 					{
-						this.usersStorage = ((global::UsersStorage) (value) );
+						this.usersStorage = ((global::haxe.root.UsersStorage) (value) );
 						return value;
 					}
 					

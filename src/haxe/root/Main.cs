@@ -247,7 +247,7 @@ namespace haxe.root {
         /// Only the three data fields are listed, not the methods, and the base class then adds its
         /// own.
         /// </summary>
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+        public override void __hx_getFields(global::haxe.root.Array baseArr) {
             baseArr.push("userUrlPart");
             baseArr.push("adminPostfix");
             baseArr.push("urlBase");
@@ -270,11 +270,11 @@ namespace haxe.root._Array {
         public ArrayIterator(global::haxe.lang.EmptyObject empty) {
         }
         
-        public ArrayIterator(global::haxe.root.Array<object> a) {
+        public ArrayIterator(global::haxe.root.Array a) {
             global::haxe.root._Array.ArrayIterator.__hx_ctor__Array_ArrayIterator(this, a);
         }
         
-        protected static void __hx_ctor__Array_ArrayIterator(global::haxe.root._Array.ArrayIterator __hx_this, global::haxe.root.Array<object> a) {
+        protected static void __hx_ctor__Array_ArrayIterator(global::haxe.root._Array.ArrayIterator __hx_this, global::haxe.root.Array a) {
             __hx_this.arr = a;
             // The length is captured once here. Later changes to the array are not reflected in
             // hasNext.
@@ -282,7 +282,7 @@ namespace haxe.root._Array {
             __hx_this.i = 0;
         }
         
-        public global::haxe.root.Array<object> arr;
+        public global::haxe.root.Array arr;
         
         public int len;
         
@@ -299,7 +299,7 @@ namespace haxe.root._Array {
         /// advances before the read, so a failing read still moves the iterator on.
         /// </summary>
         public object next() {
-            global::haxe.root.Array<object> array = this.arr;
+            global::haxe.root.Array array = this.arr;
             int index = this.i;
             this.i = (index + 1);
             object result = array.__get(index);
@@ -356,7 +356,7 @@ namespace haxe.root._Array {
                 {
                     // Replacing arr leaves len and i untouched, so both must be reset to fit the
                     // new array.
-                    this.arr = ((global::haxe.root.Array<object>) (value) );
+                    this.arr = ((global::haxe.root.Array) (value) );
                     return value;
                 }
                 
@@ -457,7 +457,7 @@ namespace haxe.root._Array {
         }
         
         
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+        public override void __hx_getFields(global::haxe.root.Array baseArr) {
             baseArr.push("i");
             baseArr.push("len");
             baseArr.push("arr");

@@ -24,7 +24,7 @@ namespace haxe.root{
 		
 		protected static void __hx_ctor__UsersStorage(global::haxe.root.UsersStorage __hx_this, string storagePath)
 		{
-			global::haxe.root.Log.trace.__hx_invoke2_o(default(double), storagePath, default(double), new haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"new", "UsersStorage", "cheatapi/UsersStorage.hx"}, new int[]{1981972957}, new double[]{9}));
+			global::haxe.Log.trace.__hx_invoke2_o(default(double), storagePath, default(double), new haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"new", "UsersStorage", "cheatapi/UsersStorage.hx"}, new int[]{1981972957}, new double[]{9}));
 			__hx_this.storagePath = storagePath;
 			// Loading happens during construction. A missing file is created at once by clear.
 			__hx_this.load();
