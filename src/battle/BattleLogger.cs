@@ -115,7 +115,7 @@ namespace battle {
         }
         
         
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+        public override void __hx_getFields(global::haxe.root.Array baseArr) {
             baseArr.push("logger");
             baseArr.push("time");
             base.__hx_getFields(baseArr);

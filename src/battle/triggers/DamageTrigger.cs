@@ -37,7 +37,7 @@ namespace battle.triggers {
 			this.payload.damage = damage;
 			this.payload.tag = tag;
 			int _g = 0;
-			global::haxe.root.Array<object> _g1 = this.triggerActions;
+			global::haxe.root.Array _g1 = this.triggerActions;
 			while (_g < _g1.length) {
 				global::battle.triggers.TriggeredAction c = ( (global::battle.triggers.TriggeredAction) (_g1[_g]) );
 				_g = (_g + 1);
@@ -109,7 +109,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("payload");
 			base.__hx_getFields(baseArr);
 		}

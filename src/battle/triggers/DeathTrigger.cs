@@ -36,7 +36,7 @@ namespace battle.triggers {
 			
 			this.payload.self = self;
 			int _g = 0;
-			global::haxe.root.Array<object> _g1 = this.triggerActions;
+			global::haxe.root.Array _g1 = this.triggerActions;
 			// Actions run in registration order, all against the same payload instance. Length is
 			// read on every pass, so list changes made by an action affect the rest of this
 			// dispatch.
@@ -122,7 +122,7 @@ namespace battle.triggers {
 		/// <summary>
 		/// Own fields are listed before those of the base class.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("payload");
 			base.__hx_getFields(baseArr);
 		}
@@ -190,7 +190,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("self");
 			base.__hx_getFields(baseArr);
 		}
@@ -346,7 +346,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("damage");
 			baseArr.push("pos");
 			baseArr.push("self");
@@ -396,7 +396,7 @@ namespace battle.triggers {
 			this.payload.damage = damage;
 			this.payload.pos = pos;
 			int _g = 0;
-			global::haxe.root.Array<object> _g1 = this.triggerActions;
+			global::haxe.root.Array _g1 = this.triggerActions;
 			while (_g < _g1.length) {
 				global::battle.triggers.TriggeredAction c = ( (global::battle.triggers.TriggeredAction) (_g1[_g]) );
 				_g = (_g + 1);
@@ -468,7 +468,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("payload");
 			base.__hx_getFields(baseArr);
 		}
@@ -495,7 +495,7 @@ namespace battle.triggers {
 		
 		
 		protected static void __hx_ctor_battle_triggers_TriggerBase(global::battle.triggers.TriggerBase __hx_this) {
-			__hx_this.triggerActions = new global::haxe.root.Array<object>(new object[]{});
+			__hx_this.triggerActions = new global::haxe.root.Array(new object[]{});
 		}
 		
 		
@@ -503,7 +503,7 @@ namespace battle.triggers {
 		/// Elements are stored as object and cast to TriggeredAction during dispatch, so anything
 		/// else put here throws on the next invoke.
 		/// </summary>
-		public global::haxe.root.Array<object> triggerActions;
+		public global::haxe.root.Array triggerActions;
 		
 		/// <summary>
 		/// Appends, so actions run after those added before them.
@@ -530,7 +530,7 @@ namespace battle.triggers {
 			switch (hash) {
 				case 1533898149:
 				{
-					this.triggerActions = ( (global::haxe.root.Array<object>) (@value) );
+					this.triggerActions = ( (global::haxe.root.Array) (@value) );
 					return @value;
 				}
 				
@@ -602,7 +602,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("triggerActions");
 			base.__hx_getFields(baseArr);
 		}
@@ -711,7 +711,7 @@ namespace battle.triggers {
 			
 			this.payload.self = self;
 			int _g = 0;
-			global::haxe.root.Array<object> _g1 = this.triggerActions;
+			global::haxe.root.Array _g1 = this.triggerActions;
 			while (_g < _g1.length) {
 				global::battle.triggers.TriggeredAction c = ( (global::battle.triggers.TriggeredAction) (_g1[_g]) );
 				_g = (_g + 1);
@@ -783,7 +783,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("payload");
 			base.__hx_getFields(baseArr);
 		}
@@ -851,7 +851,7 @@ namespace battle.triggers {
 		}
 		
 		
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("self");
 			base.__hx_getFields(baseArr);
 		}

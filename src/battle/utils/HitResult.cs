@@ -161,7 +161,7 @@ namespace battle.utils {
 		/// <summary>
 		/// Own fields are listed before those of the base class.
 		/// </summary>
-		public override void __hx_getFields(global::haxe.root.Array<string> baseArr) {
+		public override void __hx_getFields(global::haxe.root.Array baseArr) {
 			baseArr.push("dr");
 			baseArr.push("dt");
 			baseArr.push("hit");
