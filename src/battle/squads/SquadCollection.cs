@@ -47,6 +47,12 @@ namespace battle.squads {
 		
 		public bool retreated;
 		
+		public int retreatTime;
+		
+		public global::battle.spatial.Pos deployPoint;
+		
+		public global::battle.spatial.Pos flarePoint;
+		
 		public virtual bool isEmpty() {
 			return ( this.units.length == 0 );
 		}
