@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using haxe.lang;
 using System.Runtime.CompilerServices;
-using Assets.src.data;
 
 namespace slapi.data
 {
