@@ -1,0 +1,7 @@
+namespace bb.tutorial {
+	/// <summary>
+	/// What advancing a tutorial gives back.
+	/// </summary>
+	public class TutorialAdvanceResult : global::haxe.lang.HxObject {
+	}
+}
