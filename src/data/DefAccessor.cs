@@ -69,6 +69,21 @@ namespace data {
 		}
 		
 		
+		public virtual object get_builder() {
+			return global::haxe.root.Reflect.field(this.defs, "builder");
+		}
+		
+		
+		public virtual object get_market() {
+			return global::haxe.root.Reflect.field(this.defs, "market");
+		}
+		
+		
+		public virtual object get_labRecipes() {
+			return global::haxe.root.Reflect.field(this.defs, "labRecipes");
+		}
+		
+		
 		public virtual object get_units() {
 			return global::haxe.root.Reflect.field(this.defs, "units");
 		}

@@ -22,5 +22,36 @@ namespace bb.tools {
 		}
 		
 		
+		/// <summary>
+		/// Each amount of a less its amount in b.
+		/// </summary>
+		public static object sub(object a, object b) {
+			object result = new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{});
+			global::haxe.root.Array fields = global::haxe.root.Reflect.fields(a);
+			for (int i = 0; ( i < fields.length ); i++) {
+				string id = global::haxe.lang.Runtime.toString(fields[i]);
+				global::haxe.root.Reflect.setField(result, id, ( global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(a, id)) - global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(b, id)) ));
+			}
+			
+			return result;
+		}
+		
+		
+		/// <summary>
+		/// Whether no amount is above zero.
+		/// </summary>
+		public static bool isEmpty(object res) {
+			global::haxe.root.Array fields = global::haxe.root.Reflect.fields(res);
+			for (int i = 0; ( i < fields.length ); i++) {
+				if (( global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(res, global::haxe.lang.Runtime.toString(fields[i]))) > 0 )) {
+					return false;
+				}
+				
+			}
+			
+			return true;
+		}
+		
+		
 	}
 }

@@ -4,8 +4,8 @@ using haxe.lang;
 namespace bb.dataAccessors.squads {
 	public class SquadsQueries : haxe.lang.HxObject {
 		public bb.dataAccessors.resources.ResourceExchangeQueries resourceExchange;
-		public data.DefAccessor defs;
-		public data.DataStorage dataStorage;
+		public global::data.DefAccessor defs;
+		public global::data.DataStorage dataStorage;
 		/// <summary>
 		/// This constructor leaves all three fields unset. They must be assigned before any query
 		/// runs.
@@ -13,7 +13,7 @@ namespace bb.dataAccessors.squads {
 		public SquadsQueries(haxe.lang.EmptyObject empty) {
 		}
 		
-		public SquadsQueries(data.DataStorage dataStorage, data.DefAccessor defs, bb.dataAccessors.resources.ResourceExchangeQueries resourceExchangeQueries) {
+		public SquadsQueries(global::data.DataStorage dataStorage, global::data.DefAccessor defs, bb.dataAccessors.resources.ResourceExchangeQueries resourceExchangeQueries) {
 			unchecked {
 				bb.dataAccessors.squads.SquadsQueries.__hx_ctor_bb_dataAccessors_squads_SquadsQueries(this, dataStorage, defs, resourceExchangeQueries);
 			}
@@ -24,7 +24,7 @@ namespace bb.dataAccessors.squads {
 		/// Stores the collaborators only. Every query reads dataStorage and defs live, so later
 		/// storage changes show up in later calls.
 		/// </summary>
-		protected static void __hx_ctor_bb_dataAccessors_squads_SquadsQueries(bb.dataAccessors.squads.SquadsQueries __hx_this, data.DataStorage dataStorage, data.DefAccessor defs, bb.dataAccessors.resources.ResourceExchangeQueries resourceExchangeQueries) {
+		protected static void __hx_ctor_bb_dataAccessors_squads_SquadsQueries(bb.dataAccessors.squads.SquadsQueries __hx_this, global::data.DataStorage dataStorage, global::data.DefAccessor defs, bb.dataAccessors.resources.ResourceExchangeQueries resourceExchangeQueries) {
 			unchecked {
 				__hx_this.resourceExchange = resourceExchangeQueries;
 				__hx_this.defs = defs;

@@ -494,7 +494,7 @@ namespace bb.modules.map
 		/// <summary>
 		/// Field names exposed for Haxe reflection, added before the base class fields.
 		/// </summary>
-		public override void __hx_getFields(Array baseArr)
+		public override void __hx_getFields(global::haxe.root.Array baseArr)
 		{
 			baseArr.push("marketQueries");
 			baseArr.push("restrictionsQueries");

@@ -214,7 +214,7 @@ namespace bb.modules.map {
             
             elravan.analytic.events.resourcechange.CraftProductCollectEvent collectEvent = new elravan.analytic.events.resourcechange.CraftProductCollectEvent(recipeKey, ( ((int) (global::haxe.lang.Runtime.getField_f(@item, "level", 1919096196, true)) ) + 1 ), this.stat.statModel, this.time.commandTime);
             int resIndex = 0;
-            global::haxe.root.Array<object> resourceKeys = global::haxe.root.Reflect.fields(leftToCollect);
+            global::haxe.root.Array resourceKeys = global::haxe.root.Reflect.fields(leftToCollect);
             while (( resIndex < resourceKeys.length )) {
                 string key;
                 key = global::haxe.lang.Runtime.toString(resourceKeys[resIndex]);
@@ -251,9 +251,9 @@ namespace bb.modules.map {
             retrieved = this.resourcesWriter.addResources(leftToCollect, collectEvent);
             object craftDataAfter = global::haxe.lang.Runtime.getField(@item, "craftData", 227739370, true);
             if (( craftDataAfter != null )) {
-                // When craftData no longer has pending resources, the craft slot is cleared;
-                // otherwise the uncollected remainder is kept on the item.
-                if (( global::haxe.lang.Runtime.getField(craftDataAfter, "resourceToCollect", 1462261441, true) == null )) {
+                // When everything pending was added, the craft slot is cleared; otherwise the
+                // uncollected remainder is kept on the item.
+                if (bb.tools.ResourceTools.isEmpty(bb.tools.ResourceTools.sub(leftToCollect, retrieved))) {
                     this.mapWriter.collectCraftState(this.time.commandTime, type, @item);
                 }
                 else {
@@ -314,7 +314,7 @@ namespace bb.modules.map {
             
             double nextCheckTime = ((double) (0) );
             int id = 0;
-            global::haxe.root.Array<object> itemKeys = global::haxe.root.@_DynamicObject.DynamicObject_Impl_.orderedKeys(items);
+            global::haxe.root.Array itemKeys = global::haxe.root.@_DynamicObject.DynamicObject_Impl_.orderedKeys(items);
             while (( id < itemKeys.length )) {
                 object @item = global::haxe.root.Reflect.field(items, global::haxe.lang.Runtime.toString(itemKeys[id++]));
                 // Only items in the craft state that have craftData are considered; all other
@@ -371,7 +371,7 @@ namespace bb.modules.map {
         /// converted to int and back to string to match collectLabResources' string parameter.
         /// </summary>
         public virtual void collectMaterials() {
-            global::haxe.root.Array<object> reservedLabGenerators;
+            global::haxe.root.Array reservedLabGenerators;
             reservedLabGenerators = this.mapsQueries.getReservedLabGenerators();
             int i = 0;
             while (( i < reservedLabGenerators.length )) {
@@ -381,8 +381,8 @@ namespace bb.modules.map {
         
         
         /// <summary>
-        /// Pays out idle production of one generator item and returns what did not fit in storage,
-        /// keyed by resource id. The id arrives as a string and is parsed to an int for the map
+        /// Pays out idle production of one generator item and returns what was stored, keyed by
+        /// resource id. The id arrives as a string and is parsed to an int for the map
         /// lookup and the buff write.
         /// </summary>
         public virtual object collectLabResources(string type, string itemId) {
@@ -408,16 +408,14 @@ namespace bb.modules.map {
             }
             
             int actuallyCollected;
-            // addOneResource returns how much it actually stored; the difference against the
-            // produced amount is what could not fit, so the returned object holds the overflow,
-            // not the collected amount. Example: amount 10, stored 7, result records 3 for that
-            // resource.
+            // addOneResource returns how much it actually stored, which is what the returned object
+            // records. Example: amount 10 with room for 7 records 7 for that resource.
             actuallyCollected = this.resourcesWriter.addOneResource(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(p, "resourceId", 1091300425, true)), ((int) (global::haxe.lang.Runtime.getField_f(p, "amount", 1426264536, true)) ), collectEvent);
             // The collect time is set to the current command time minus the period reported by the
             // generator, so any partial period not yet paid out is kept for the next collection
             // instead of being discarded.
             this.mapWriter.updateCollectTime(type, item, ( this.time.commandTime - global::haxe.lang.Runtime.getField_f(p, "period", 991650049, true) ));
-            global::haxe.root.Reflect.setField(retrieved, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(p, "resourceId", 1091300425, true)), ( ((int) (global::haxe.lang.Runtime.getField_f(p, "amount", 1426264536, true)) ) - actuallyCollected ));
+            global::haxe.root.Reflect.setField(retrieved, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(p, "resourceId", 1091300425, true)), actuallyCollected);
             this.stat.sendEvent(collectEvent);
             this.events.push(bb.events.Event.CollectResources(retrieved));
             return retrieved;
@@ -789,7 +787,7 @@ namespace bb.modules.map {
         /// <summary>
         /// Lists the dependency fields for reflection; methods are not included.
         /// </summary>
-        public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+        public override void __hx_getFields(global::haxe.root.Array baseArr) {
             baseArr.push("tabBuffQueries");
             baseArr.push("mapGenerator");
             baseArr.push("restrictions");
