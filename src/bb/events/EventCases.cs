@@ -508,4 +508,20 @@ namespace bb.events {
 		
 		
 	}
+
+
+	/// <summary>
+	/// A case whose name and fields are not known, only its index (20, 23, 26, 29, 33).
+	/// </summary>
+	public sealed class Event_Unnamed : global::bb.events.Event {
+		public Event_Unnamed(int index) : base(index) {
+		}
+		
+		
+		public override string getTag() {
+			return ( "Event" + this.index );
+		}
+		
+		
+	}
 }

@@ -48,4 +48,31 @@ namespace elravan.analytic.events {
 		
 		
 	}
+	
+	
+	public class GroupStartEvent : global::elravan.analytic.events.StatEvent {
+		public GroupStartEvent(string type, string groupId, string missionIds, global::elravan.analytic.StatContextBase context, double time) : base("groupStart", context, time) {
+			this.@set("type", type).@set("groupId", groupId).@set("missionIds", missionIds);
+		}
+		
+		
+	}
+	
+	
+	public class GroupProgressEvent : global::elravan.analytic.events.StatEvent {
+		public GroupProgressEvent(string type, string groupId, string missionId, int total, int finished, global::elravan.analytic.StatContextBase context, double time) : base("groupProgress", context, time) {
+			this.@set("type", type).@set("groupId", groupId).@set("missionId", missionId).@set("total", total).@set("finished", finished);
+		}
+		
+		
+	}
+	
+	
+	public class GroupCompleteEvent : global::elravan.analytic.events.StatEvent {
+		public GroupCompleteEvent(string type, string groupId, string missionIds, global::elravan.analytic.StatContextBase context, double time) : base("groupComplete", context, time) {
+			this.@set("type", type).@set("groupId", groupId).@set("missionIds", missionIds);
+		}
+		
+		
+	}
 }
