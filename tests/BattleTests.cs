@@ -65,7 +65,7 @@ public class BattleCheckTests {
 		squad.units.push(new AttackerUnit());
 		HasNoUnitsLeft checker = new HasNoUnitsLeft(units, squads);
 		Assert.False(checker.resolved());
-		squad.units.pop();
+		squad.units.remove(squad.units[0]);
 		Assert.True(checker.resolved());
 		units.add(new AttackerUnit());
 		Assert.False(checker.resolved());

@@ -27,6 +27,7 @@ static class H {
 	public static string TempDir() {
 		string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cheattool-" + Guid.NewGuid().ToString("N"));
 		System.IO.Directory.CreateDirectory(dir);
+		AppDomain.CurrentDomain.ProcessExit += (sender, e) => System.IO.Directory.Delete(dir, true);
 		return dir;
 	}
 }

@@ -18,7 +18,6 @@ namespace sys.net {
 		/// A host by name or address text, resolved to its first IPv4 address.
 		/// </summary>
 		public Host(string name) {
-			this.host = name;
 			foreach (global::System.Net.IPAddress address in global::System.Net.Dns.GetHostAddresses(name)) {
 				if (address.AddressFamily == global::System.Net.Sockets.AddressFamily.InterNetwork) {
 					this.ipAddress = address;
@@ -27,8 +26,6 @@ namespace sys.net {
 			}
 			throw global::haxe.lang.HaxeException.wrap("Unknown host " + name);
 		}
-
-		public string host;
 
 		public global::System.Net.IPAddress ipAddress;
 	}

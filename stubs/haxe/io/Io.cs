@@ -19,8 +19,7 @@ namespace haxe.io {
 	}
 
 	public enum Encoding {
-		UTF8,
-		RawNative
+		UTF8
 	}
 
 	public class Bytes {
@@ -29,10 +28,6 @@ namespace haxe.io {
 		}
 
 		public byte[] b;
-
-		public int length {
-			get { return this.b.Length; }
-		}
 
 		public string toString() {
 			return global::System.Text.Encoding.UTF8.GetString(this.b);

@@ -24,10 +24,6 @@ namespace haxe.lang {
 			this.values[hash] = value;
 		}
 
-		public bool __hx_hasField(int hash) {
-			return this.values.ContainsKey(hash);
-		}
-
 		public bool __hx_deleteField(string field, int hash) {
 			this.order.Remove(hash);
 			return this.values.Remove(hash);

@@ -103,14 +103,5 @@ namespace haxe.lang {
 		static object arg(double number, object dyn) {
 			return dyn == global::haxe.lang.Runtime.undefined ? (object) number : dyn;
 		}
-
-		public override bool Equals(object other) {
-			global::haxe.lang.Closure closure = other as global::haxe.lang.Closure;
-			return closure != null && object.Equals(closure.target, this.target) && closure.field == this.field;
-		}
-
-		public override int GetHashCode() {
-			return (this.target == null ? 0 : this.target.GetHashCode()) ^ this.hash;
-		}
 	}
 }

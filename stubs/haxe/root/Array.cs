@@ -37,15 +37,6 @@ namespace haxe.root {
 			return this.length;
 		}
 
-		public object pop() {
-			if (this.length == 0) {
-				return null;
-			}
-			object x = this.__a[--this.length];
-			this.__a[this.length] = null;
-			return x;
-		}
-
 		public object shift() {
 			if (this.length == 0) {
 				return null;

@@ -51,11 +51,6 @@ namespace haxe.root {
 			return unchecked((int) (m.Groups[1].Value == "-" ? -value : value));
 		}
 
-		public static double parseFloat(string x) {
-			double value;
-			return double.TryParse(x, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out value) ? value : double.NaN;
-		}
-
 		public static string @string(object s) {
 			return s == null ? "null" : global::haxe.lang.Runtime.toString(s);
 		}
