@@ -51,16 +51,11 @@ namespace bb.restrictions {
 						int wanted = global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(settings, defId));
 						int count = 0;
 						int level = -1;
-						object maps = global::haxe.root.Reflect.field(this.storage.data, "maps");
-						global::haxe.root.Array types = global::haxe.root.Reflect.fields(maps);
-						for (int t = 0; ( t < types.length ); t++) {
-							global::haxe.root.Array items = new global::bb.dataAccessors.map.MapStorage(this.storage, global::haxe.lang.Runtime.toString(types[t])).getItems();
-							for (int j = 0; ( j < items.length ); j++) {
-								if (( global::haxe.lang.Runtime.toString(global::haxe.root.Reflect.field(items[j], "defId")) == defId )) {
-									count++;
-									level = global::System.Math.Max(level, global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(items[j], "level")));
-								}
-								
+						global::haxe.root.Array items = global::bb.dataAccessors.map.MapStorage.getAllItems(this.storage);
+						for (int j = 0; ( j < items.length ); j++) {
+							if (( global::haxe.lang.Runtime.toString(global::haxe.root.Reflect.field(items[j], "defId")) == defId )) {
+								count++;
+								level = global::System.Math.Max(level, global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(items[j], "level")));
 							}
 							
 						}

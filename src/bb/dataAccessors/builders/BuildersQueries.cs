@@ -20,17 +20,12 @@ namespace bb.dataAccessors.builders {
 		
 		public virtual bool hasFreeBuilders(double time) {
 			int busy = 0;
-			object maps = global::haxe.root.Reflect.field(this.storage.data, "maps");
-			global::haxe.root.Array types = global::haxe.root.Reflect.fields(maps);
-			for (int t = 0; ( t < types.length ); t++) {
-				global::haxe.root.Array items = new global::bb.dataAccessors.map.MapStorage(this.storage, global::haxe.lang.Runtime.toString(types[t])).getItems();
-				for (int i = 0; ( i < items.length ); i++) {
-					object state = global::haxe.root.Reflect.field(items[i], "state");
-					string type = global::haxe.lang.Runtime.toString(global::haxe.root.Reflect.field(state, "type"));
-					if (( ( ( type == "build" ) || ( type == "upgrade" ) ) && ( global::haxe.lang.Runtime.toDouble(global::haxe.root.Reflect.field(state, "endTime")) > time ) )) {
-						busy++;
-					}
-					
+			global::haxe.root.Array items = global::bb.dataAccessors.map.MapStorage.getAllItems(this.storage);
+			for (int i = 0; ( i < items.length ); i++) {
+				object state = global::haxe.root.Reflect.field(items[i], "state");
+				string type = global::haxe.lang.Runtime.toString(global::haxe.root.Reflect.field(state, "type"));
+				if (( ( ( type == "build" ) || ( type == "upgrade" ) ) && ( global::haxe.lang.Runtime.toDouble(global::haxe.root.Reflect.field(state, "endTime")) > time ) )) {
+					busy++;
 				}
 				
 			}

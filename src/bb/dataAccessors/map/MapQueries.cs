@@ -37,6 +37,24 @@ namespace bb.dataAccessors.map {
 		}
 		
 		
+		/// <summary>
+		/// The items of all the maps of the state.
+		/// </summary>
+		public static global::haxe.root.Array getAllItems(global::data.DataStorage dataStorage) {
+			global::haxe.root.Array result = new global::haxe.root.Array();
+			global::haxe.root.Array types = global::haxe.root.Reflect.fields(global::haxe.root.Reflect.field(dataStorage.data, "maps"));
+			for (int t = 0; ( t < types.length ); t++) {
+				global::haxe.root.Array items = new global::bb.dataAccessors.map.MapStorage(dataStorage, global::haxe.lang.Runtime.toString(types[t])).getItems();
+				for (int i = 0; ( i < items.length ); i++) {
+					result.push(items[i]);
+				}
+				
+			}
+			
+			return result;
+		}
+		
+		
 	}
 	
 	
