@@ -23,6 +23,18 @@ public class BuildMapTests {
 	}
 
 	[Fact]
+	public void ResearchLevelAndItemStateRestrictions() {
+		Func<string> refusal = () => Assert.ThrowsAny<Exception>(() => w.build.startCreateItem("defense", "forge", false, 0, 0)).Message;
+		Assert.Equal("Restriction not met: {\"certainResearchesLevels\":{\"r_smith\":2}}", refusal());
+		haxe.root.Reflect.setField(w.processor.storage.data, "researches", H.Json("{\"r_smith\":{\"level\":2}}"));
+		haxe.root.Reflect.setField(w.State("maps.lab.items.1.state"), "type", "craft");
+		Assert.Equal("Restriction not met: {\"itemsState\":{\"lab\":\"idle\"}}", refusal());
+		haxe.root.Reflect.setField(w.State("maps.lab.items.1.state"), "type", "idle");
+		w.build.startCreateItem("defense", "forge", false, 0, 0);
+		Assert.Equal("forge", w.State("maps.defense.items.1.defId"));
+	}
+
+	[Fact]
 	public void FinishCreateItem() {
 		w.time.commandTime = 1000;
 		w.build.startCreateItem("defense", "house", false, 0, 0);

@@ -134,6 +134,10 @@ public class UtilsTests {
 		elravan.utils.CommandUtils.executeVoidCommands(new haxe.root.Array(new object[]{first, failing, second}), callback);
 		Assert.Equal("bad", outcome[0]);
 		Assert.Equal(3, seen.Count);
+		Fn refusing = new Fn(1, a => ((Function) a[0]).__hx_invoke1_o(0.0, "refused"));
+		elravan.utils.CommandUtils.executeVoidCommands(new haxe.root.Array(new object[]{first, refusing, second}), callback);
+		Assert.Equal("refused", outcome[0]);
+		Assert.Equal(4, seen.Count);
 	}
 }
 

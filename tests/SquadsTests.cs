@@ -23,7 +23,7 @@ public class SquadsTests {
 		Assert.Equal(sameUnit, H.Print(queries.getSquadRecrutData("1")));
 		string change = "{\"cost\":{\"gold\":400,\"oil\":20},\"unitDefId\":\"tank\",\"duration\":40000,\"singleUnitDuration\":10000,\"count\":4,\"instantCost\":40,\"maxCount\":4,\"restriction\":{\"playerLevel\":5},\"refund\":{\"gold\":100}}";
 		Assert.Equal(change, H.Print(queries.getChangeUnitsData("2", "tank")));
-		Assert.Equal(change, H.Print(queries.getSquadRecrutData("2")));
+		Assert.Equal("{\"cost\":{\"gold\":140},\"unitDefId\":\"rifle\",\"duration\":14000,\"singleUnitDuration\":2000,\"count\":7,\"instantCost\":14,\"maxCount\":10}", H.Print(queries.getSquadRecrutData("2")));
 	}
 
 	[Fact]

@@ -33,12 +33,6 @@ namespace RSG {
 			return p;
 		}
 
-		public static IPromise<PromisedT> Rejected(Exception ex) {
-			Promise<PromisedT> p = new Promise<PromisedT>();
-			p.Reject(ex);
-			return p;
-		}
-
 		public void Resolve(PromisedT value) {
 			this.settle(PromiseState.Resolved, value, null);
 		}

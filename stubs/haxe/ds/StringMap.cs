@@ -18,15 +18,6 @@ namespace haxe.ds {
 			object value;
 			return this.values.TryGetValue(key, out value) ? value : null;
 		}
-
-		public bool exists(string key) {
-			return this.values.ContainsKey(key);
-		}
-
-		public bool @remove(string key) {
-			this.order.Remove(key);
-			return this.values.Remove(key);
-		}
 	}
 }
 

@@ -1,7 +1,7 @@
 // Replacement for the Haxe C# runtime's Function and Closure (outside code, written from their
 // callers). A function of type 0 answers in the object (_o) forms, type 1 in the number (_f)
-// forms; each form reaches the other. In a call, an argument in the number slot is marked by
-// Runtime.undefined in the object slot.
+// forms; for one and two arguments each form reaches the other. In a call, an argument in the
+// number slot is marked by Runtime.undefined in the object slot.
 namespace haxe.lang {
 	public class Function : global::haxe.lang.HxObject {
 		public Function(int arity, int type) {
@@ -14,11 +14,7 @@ namespace haxe.lang {
 		public int __hx_type;
 
 		public virtual object __hx_invoke0_o() {
-			return this.__hx_type == 1 ? (object) this.__hx_invoke0_f() : this.missing();
-		}
-
-		public virtual double __hx_invoke0_f() {
-			return this.__hx_type == 0 ? global::haxe.lang.Runtime.toDouble(this.__hx_invoke0_o()) : (double) this.missing();
+			return this.missing();
 		}
 
 		public virtual object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
@@ -38,11 +34,7 @@ namespace haxe.lang {
 		}
 
 		public virtual object __hx_invoke3_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2, double __fn_float3, object __fn_dyn3) {
-			return this.__hx_type == 1 ? (object) this.__hx_invoke3_f(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2, __fn_float3, __fn_dyn3) : this.missing();
-		}
-
-		public virtual double __hx_invoke3_f(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2, double __fn_float3, object __fn_dyn3) {
-			return this.__hx_type == 0 ? global::haxe.lang.Runtime.toDouble(this.__hx_invoke3_o(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2, __fn_float3, __fn_dyn3)) : (double) this.missing();
+			return this.missing();
 		}
 
 		/// <summary>

@@ -84,7 +84,7 @@ namespace bb.dataAccessors.squads {
 				// getSquad throws when the squad id is unknown, so the recruit data is never built
 				// for a missing squad.
 				object squad = this.getSquad(squadId);
-				string curUnitDefId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(squad, "unitDefId", 1443183580, true));
+				string curUnitDefId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true));
 				object def = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && curUnitDefId != global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true))) ? this.getChangeUnitsData(squadId, curUnitDefId) : this.getRecruitData(squadId, curUnitDefId);
 				return def;
 			}
