@@ -146,7 +146,7 @@ public class HaxeStdTests {
 	public void DatesParseAndPrint() {
 		Assert.Equal("2024-03-05 07:08:09", Date.fromString("2024-03-05 07:08:09").toString());
 		Assert.Equal("2024-03-05 00:00:00", Date.fromString("2024-03-05").toString());
-		Assert.Equal(8, Date.fromString("07:08:09").date.Minute);
+		Assert.Equal("1-01-01 07:08:09", Date.fromString("07:08:09").toString());
 		Assert.Contains("Invalid date", Assert.ThrowsAny<Exception>(() => Date.fromString("x")).Message);
 	}
 

@@ -20,10 +20,13 @@ public class SquadsTests {
 	public void RecruitQuotes() {
 		string sameUnit = "{\"cost\":{\"gold\":20},\"unitDefId\":\"rifle\",\"duration\":2000,\"singleUnitDuration\":2000,\"count\":1,\"instantCost\":2,\"maxCount\":5}";
 		Assert.Equal(sameUnit, H.Print(queries.getRecruitData("1", "rifle")));
-		Assert.Equal(sameUnit, H.Print(queries.getSquadRecrutData("1")));
+		Assert.Equal(sameUnit, H.Print(queries.getSquadRecrutData("1", "rifle")));
 		string change = "{\"cost\":{\"gold\":400,\"oil\":20},\"unitDefId\":\"tank\",\"duration\":40000,\"singleUnitDuration\":10000,\"count\":4,\"instantCost\":40,\"maxCount\":4,\"restriction\":{\"playerLevel\":5},\"refund\":{\"gold\":100}}";
 		Assert.Equal(change, H.Print(queries.getChangeUnitsData("2", "tank")));
-		Assert.Equal("{\"cost\":{\"gold\":140},\"unitDefId\":\"rifle\",\"duration\":14000,\"singleUnitDuration\":2000,\"count\":7,\"instantCost\":14,\"maxCount\":10}", H.Print(queries.getSquadRecrutData("2")));
+		Assert.Equal(change, H.Print(queries.getSquadRecrutData("2", "tank")));
+		Assert.Equal("{\"cost\":{\"gold\":140},\"unitDefId\":\"rifle\",\"duration\":14000,\"singleUnitDuration\":2000,\"count\":7,\"instantCost\":14,\"maxCount\":10}", H.Print(queries.getSquadRecrutData("2", "rifle")));
+		queries.dataStorage._set(new haxe.root.Array(new object[]{"squads", "squads", "1", "units"}), null);
+		Assert.Equal("{\"cost\":{\"gold\":100},\"unitDefId\":\"rifle\",\"duration\":10000,\"singleUnitDuration\":2000,\"count\":5,\"instantCost\":10,\"maxCount\":5}", H.Print(queries.getSquadRecrutData("1", "rifle")));
 	}
 
 	[Fact]

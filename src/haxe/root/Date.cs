@@ -59,7 +59,7 @@ namespace haxe.root{
 				case 8:
 				{
 					global::haxe.root.Array timeParts = global::haxe.lang.StringExt.split(s, ":");
-					return new global::haxe.root.Date(1, 1, 1, global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(0)))), global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(1)))), global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(2)))));
+					return new global::haxe.root.Date(1, 0, 1, global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(0)))), global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(1)))), global::haxe.lang.Runtime.toInt(global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(timeParts.__get(2)))));
 				}
 				
 				

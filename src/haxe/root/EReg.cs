@@ -87,7 +87,7 @@ namespace haxe.root{
             // A negative n is cast to unsigned, becomes larger than any group count, and ends in
             // the throw below. Calling this before any match also throws. A group that did not
             // take part in the match returns null.
-            if (((this.m != null) && (((long)((ulong)((uint)n)))) <= ((long)this.m.Groups.Count))) {
+            if (((this.m != null) && (((long)((ulong)((uint)n)))) < ((long)this.m.Groups.Count))) {
                 global::System.Text.RegularExpressions.Group g = this.m.Groups[n];
                 return ((g.Success) ? ((global::System.Text.RegularExpressions.Capture) (g)).Value : null);
             }

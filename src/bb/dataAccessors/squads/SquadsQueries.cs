@@ -79,13 +79,13 @@ namespace bb.dataAccessors.squads {
 		}
 		
 		
-		public virtual object getSquadRecrutData(string squadId) {
+		public virtual object getSquadRecrutData(string squadId, string unitDefId) {
 			unchecked {
 				// getSquad throws when the squad id is unknown, so the recruit data is never built
 				// for a missing squad.
 				object squad = this.getSquad(squadId);
-				string curUnitDefId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true));
-				object def = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && curUnitDefId != global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true))) ? this.getChangeUnitsData(squadId, curUnitDefId) : this.getRecruitData(squadId, curUnitDefId);
+				string curUnitDefId = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null) ? global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true)) : null;
+				object def = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && curUnitDefId != unitDefId) ? this.getChangeUnitsData(squadId, unitDefId) : this.getRecruitData(squadId, unitDefId);
 				return def;
 			}
 		}
@@ -205,7 +205,7 @@ namespace bb.dataAccessors.squads {
 				// For a different unit type the whole capacity must be recruited. For the same
 				// type only the missing units are charged: capacity 5 with 2 present gives 3.
 				int recount = count;
-				if (global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true)) == unitDefId) {
+				if (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true)) == unitDefId) {
 					recount = count - (int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "count", 1248019663, true));
 				}
 				
@@ -685,7 +685,7 @@ namespace bb.dataAccessors.squads {
 					
 					case 1666635311:
 					{
-						return this.getSquadRecrutData(global::haxe.lang.Runtime.toString(dynargs[0]));
+						return this.getSquadRecrutData(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]));
 					}
 					
 					
