@@ -57,3 +57,50 @@ namespace elravan.utils {
 		
 	}
 }
+namespace elravan.utils {
+	/// <summary>
+	/// One step of running commands in order. Invoked with an index, it runs that command and hands
+	/// it a continuation built for that index. Once the index passes the end, callback is called
+	/// with no error.
+	/// </summary>
+	public class CommandUtils_executeVoidCommands_9__Fun : haxe.lang.Function {
+		public CommandUtils_executeVoidCommands_9__Fun(global::haxe.lang.Function[] executeCommand, global::haxe.root.Array commands, global::haxe.lang.Function callback) : base(1, 0) {
+			this.executeCommand = executeCommand;
+			this.commands = commands;
+			this.callback = callback;
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			// The index arrives either as a plain number or boxed. undefined in the object slot
+			// means the number slot holds it.
+			int index = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn1) ))) );
+			if ((index >= this.commands.length)) {
+				this.callback.__hx_invoke1_o(((double) (0) ), default(object));
+				return default(object);
+			}
+			try {
+				((global::haxe.lang.Function) (this.commands[index]) ).__hx_invoke1_o(((double) (0) ), ((global::haxe.lang.Function) (new global::elravan.utils.CommandUtils_executeVoidCommands_16__Fun(((int) (index) ), this.executeCommand, this.callback)) ));
+			}
+			catch (global::System.Exception e) {
+				// Only exceptions thrown synchronously by the command are caught here. callback
+				// receives the error unwrapped from HaxeException, so it sees the thrown value
+				// itself.
+				global::haxe.lang.Exceptions.exception = e;
+				object _g = ( (( ((object) (e) ) is global::haxe.lang.HaxeException )) ? (((global::haxe.lang.HaxeException) (((object) (e) )) ).obj) : (((object) (e) )) );
+				this.callback.__hx_invoke1_o(0.0, _g);
+			}
+			
+			return default(object);
+		}
+		
+		
+		public global::haxe.lang.Function[] executeCommand;
+		
+		public global::haxe.root.Array commands;
+		
+		public global::haxe.lang.Function callback;
+		
+	}
+	
+}

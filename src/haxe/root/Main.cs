@@ -1,468 +1,197 @@
 namespace haxe.root {
-    using global::System;
-    
-    
-    public class AdminUrl : global::haxe.lang.HxObject {
-        /// <summary>
-        /// This constructor skips the field defaults and leaves urlBase, adminPostfix and
-        /// userUrlPart null.
-        /// </summary>
-        public AdminUrl(global::haxe.lang.EmptyObject empty) {
-        }
-        
-        public AdminUrl(string urlBase) {
-            global::haxe.root.AdminUrl.__hx_ctor__AdminUrl(this, urlBase);
-        }
-        
-        /// <summary>
-        /// Fields get their defaults first; urlBase is then replaced only when the argument is not
-        /// null, so passing null keeps the built-in base address.
-        /// </summary>
-        protected static void __hx_ctor__AdminUrl(global::haxe.root.AdminUrl __hx_this, string urlBase) {
-            __hx_this.userUrlPart = "users";
-            __hx_this.adminPostfix = "admin/support";
-            __hx_this.urlBase = "http://localhost:3010";
-            if ((urlBase != default(string))) {
-                __hx_this.urlBase = urlBase;
-            }
-        }
-        
-        /// <summary>
-        /// All three parts are public and are read on every call, so changing one after
-        /// construction changes every URL built afterwards.
-        /// </summary>
-        public string urlBase;
-        
-        public string adminPostfix;
-        
-        public string userUrlPart;
-        
-        /// <summary>
-        /// Uses neither adminPostfix nor userUrlPart, so the result is always urlBase + "/api".
-        /// </summary>
-        public virtual string getBaseUserUrl() {
-            string baseUrl = this.urlBase;
-            string result = this.combine(baseUrl, "api");
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// With the default parts the result is urlBase + "/admin/support/versions".
-        /// </summary>
-        public virtual string getVersionUrl() {
-            string baseUrl = this.urlBase;
-            string postfix = this.adminPostfix;
-            string adminUrl = this.combine(baseUrl, postfix);
-            string result = this.combine(adminUrl, "versions");
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// With the default parts the result is urlBase + "/admin/support/authData".
-        /// </summary>
-        public virtual string getAuthUrl() {
-            string baseUrl = this.urlBase;
-            string postfix = this.adminPostfix;
-            string adminUrl = this.combine(baseUrl, postfix);
-            string result = this.combine(adminUrl, "authData");
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// Builds base + "/" + adminPostfix + "/" + userUrlPart + "/" + id. With the default parts,
-        /// id 42 gives base + "/admin/support/users/42".
-        /// </summary>
-        public virtual string getUserAdminUrl(int userId) {
-            string baseUrl = this.urlBase;
-            string postfix = this.adminPostfix;
-            string adminUrl = this.combine(baseUrl, postfix);
-            string userPart = this.userUrlPart;
-            string usersUrl = this.combine(adminUrl, userPart);
-            // Concatenating with "" keeps the argument a string, so combine receives the id as
-            // text.
-            string result = this.combine(usersUrl, global::haxe.lang.Runtime.concat("", global::haxe.lang.Runtime.toString(userId)));
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// Joins with exactly one "/" and trims nothing: combine("x", "y") gives "x/y" and
-        /// combine("x/", "y") gives "x//y". Parts should therefore carry no slash at their ends.
-        /// </summary>
-        public virtual string combine(string part1, string part2) {
-            string result = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(part1, "/"), part2);
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// Cases are keyed by field-name hash and must use the same hash as the matching case in
-        /// __hx_getField. Values pass through Runtime.toString, so a non-string value is stored as
-        /// its text. Unknown hashes fall through to the base class.
-        /// </summary>
-        public override object __hx_setField(string field, int hash, object value, bool handleProperties) {
-            switch (hash) {
-                case 1083270135:
-                {
-                    this.userUrlPart = global::haxe.lang.Runtime.toString(value);
-                    return value;
-                }
-                
-                
-                case 489813158:
-                {
-                    this.adminPostfix = global::haxe.lang.Runtime.toString(value);
-                    return value;
-                }
-                
-                
-                case 1898914592:
-                {
-                    this.urlBase = global::haxe.lang.Runtime.toString(value);
-                    return value;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_setField(field, hash, value, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        /// <summary>
-        /// Method names return a Closure bound to this instance. Field names return the current
-        /// value, not a copy taken earlier.
-        /// </summary>
-        public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
-            switch (hash) {
-                case 2049845887:
-                {
-                    return new global::haxe.lang.Closure(this, "combine", 2049845887);
-                }
-                
-                
-                case 2002035009:
-                {
-                    return new global::haxe.lang.Closure(this, "getUserAdminUrl", 2002035009);
-                }
-                
-                
-                case 1748966129:
-                {
-                    return new global::haxe.lang.Closure(this, "getAuthUrl", 1748966129);
-                }
-                
-                
-                case 210294637:
-                {
-                    return new global::haxe.lang.Closure(this, "getVersionUrl", 210294637);
-                }
-                
-                
-                case 1225963741:
-                {
-                    return new global::haxe.lang.Closure(this, "getBaseUserUrl", 1225963741);
-                }
-                
-                
-                case 1083270135:
-                {
-                    return this.userUrlPart;
-                }
-                
-                
-                case 489813158:
-                {
-                    return this.adminPostfix;
-                }
-                
-                
-                case 1898914592:
-                {
-                    return this.urlBase;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        /// <summary>
-        /// Arguments are read by position: combine needs two entries and getUserAdminUrl needs one,
-        /// converted with Runtime.toInt. A shorter array throws IndexOutOfRangeException.
-        /// </summary>
-        public override object __hx_invokeField(string field, int hash, object[] dynargs) {
-            switch (hash) {
-                case 2049845887:
-                {
-                    return this.combine(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]));
-                }
-                
-                
-                case 2002035009:
-                {
-                    return this.getUserAdminUrl(global::haxe.lang.Runtime.toInt(dynargs[0]));
-                }
-                
-                
-                case 1748966129:
-                {
-                    return this.getAuthUrl();
-                }
-                
-                
-                case 210294637:
-                {
-                    return this.getVersionUrl();
-                }
-                
-                
-                case 1225963741:
-                {
-                    return this.getBaseUserUrl();
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_invokeField(field, hash, dynargs);
-                }
-                
-            }
-        }
-        
-        
-        /// <summary>
-        /// Only the three data fields are listed, not the methods, and the base class then adds its
-        /// own.
-        /// </summary>
-        public override void __hx_getFields(global::haxe.root.Array baseArr) {
-            baseArr.push("userUrlPart");
-            baseArr.push("adminPostfix");
-            baseArr.push("urlBase");
-            base.__hx_getFields(baseArr);
-        }
-        
-    }
+	/// <summary>
+	/// The cheat tool's start: main reads `&lt;settings file&gt; [--version &lt;v&gt;] &lt;job&gt;
+	/// [arguments]`, runs that one job through GameExecutionContext, waits for it and prints
+	/// its result, or the error with exit code 1.
+	/// </summary>
+	public class Main : global::haxe.lang.HxObject {
+		public Main(global::haxe.lang.EmptyObject empty) {
+		}
+		
+		
+		public static string error;
+		
+		public static void main() {
+			global::haxe.root.Array args = global::haxe.root.Sys.args();
+			if (( args.length < 2 )) {
+				global::System.Console.Error.WriteLine("usage: <settings file> [--version <v>] <job> [arguments]");
+				global::System.Environment.Exit(2);
+			}
+			
+			string settings = global::haxe.lang.Runtime.toString(args.shift());
+			string version = null;
+			if (( global::haxe.lang.Runtime.toString(args[0]) == "--version" )) {
+				args.shift();
+				version = global::haxe.lang.Runtime.toString(args.shift());
+			}
+			
+			string job = global::haxe.lang.Runtime.toString(args.shift());
+			object result = null;
+			try {
+				global::haxe.root.GameExecutionContext.init(settings, version);
+				global::System.Threading.ManualResetEventSlim done = new global::System.Threading.ManualResetEventSlim();
+				global::promise._Promise.CsPromise_Impl_._catchError<object>(global::haxe.root.Main.run(global::haxe.root.GameExecutionContext.instance, job, args), new global::haxe.root.Main_main_Fun()).Done((value) => { result = value; done.Set(); }, (e) => { global::haxe.root.Main.error = e.ToString(); done.Set(); });
+				done.Wait();
+			}
+			catch (global::System.Exception e) {
+				global::haxe.root.Main.error = e.Message;
+			}
+			
+			if (( global::haxe.root.Main.error != null )) {
+				global::System.Console.Error.WriteLine(( "Error: " + global::haxe.root.Main.error ));
+				global::System.Environment.Exit(1);
+			}
+			
+			if (( result != null )) {
+				global::System.Console.WriteLine(( (( result is string )) ? (((string) (result) )) : (global::haxe.format.JsonPrinter.print(result, null, " ")) ));
+			}
+			
+		}
+		
+		
+		/// <summary>
+		/// The job words are the methods' names. A job that names a user opens the user's session
+		/// or reaches the user's state on the admin server first.
+		/// </summary>
+		public static global::RSG.Promise<object> run(global::haxe.root.GameExecutionContext context, string job, global::haxe.root.Array args) {
+			global::haxe.root.UsersStorage storage = context.usersStorage;
+			switch (job) {
+				case "getVersion":
+				{
+					return context.getVersion();
+				}
+				
+				case "createUser":
+				{
+					return context.createUser();
+				}
+				
+				case "updateAuthData":
+				{
+					return context.updateAuthData();
+				}
+				
+				case "getUsers":
+				{
+					return global::haxe.root.Main.resolved(new global::haxe.root.Array(global::System.Array.ConvertAll(storage.getUsers(), (id) => ((object) (id) ))));
+				}
+				
+				case "setActiveUser":
+				{
+					storage.setActiveUser(global::haxe.lang.Runtime.toString(args[0]));
+					return global::haxe.root.Main.resolved(null);
+				}
+				
+				case "getActiveUser":
+				{
+					return global::haxe.root.Main.resolved(storage.getActiveUser());
+				}
+				
+				case "executeCommand":
+				case "executeCmdDesc":
+				{
+					return ((global::RSG.Promise<object>) (context.initUser(global::haxe.lang.Runtime.toString(args.shift())).Then<object>((req) => {
+						global::haxe.root.Array values = new global::haxe.root.Array();
+						for (int i = 1; ( i < args.length ); i++) {
+							values.push(global::haxe.root.Main.parse(global::haxe.lang.Runtime.toString(args[i])));
+						}
+						
+						if (( job == "executeCmdDesc" )) {
+							return context.executeCmdDesc(((global::requests.CommandRequest) (req) ), global::haxe.root.Main.parse(global::haxe.lang.Runtime.toString(args[0])));
+						}
+						
+						return context.executeCommand(((global::requests.CommandRequest) (req) ), global::haxe.lang.Runtime.toString(args[0]), values);
+					})) );
+				}
+				
+				case "getState":
+				{
+					return context.getAdminRequest(global::haxe.lang.Runtime.toString(args[0])).getState();
+				}
+				
+				case "uploadState":
+				{
+					return context.getAdminRequest(global::haxe.lang.Runtime.toString(args[0])).uploadState(global::haxe.root.Main.parse(global::sys.io.File.getContent(global::haxe.lang.Runtime.toString(args[1]))));
+				}
+				
+				case "setResources":
+				case "setUserId":
+				case "traceHeroes":
+				{
+					global::requests.AdminRequest admin = context.getAdminRequest(global::haxe.lang.Runtime.toString(args[0]));
+					return ((global::RSG.Promise<object>) (admin.getState().Then<object>((state) => {
+						global::StateProcessor processor = new global::StateProcessor();
+						processor.setState(global::haxe.lang.Runtime.toString(state));
+						if (( job == "traceHeroes" )) {
+							processor.traceHeroes();
+							return global::haxe.root.Main.resolved(null);
+						}
+						
+						if (( job == "setUserId" )) {
+							processor.setUserId(global::haxe.lang.Runtime.toString(args[1]));
+						}
+						else {
+							processor.setResources(global::haxe.lang.Runtime.toString(args[1]), global::haxe.lang.Runtime.toInt(args[2]));
+						}
+						
+						return admin.uploadState(new global::haxe.format.JsonParser(processor.getState()).doParse()).Then<object>((reply) => global::haxe.root.Main.resolved(processor.getState()));
+					})) );
+				}
+				
+				default:
+				{
+					throw global::haxe.lang.HaxeException.wrap(( "Unknown job " + job ));
+				}
+				
+			}
+			
+		}
+		
+		
+		static global::RSG.Promise<object> resolved(object @value) {
+			return ((global::RSG.Promise<object>) (global::RSG.Promise<object>.Resolved(@value)) );
+		}
+		
+		
+		/// <summary>
+		/// An argument as JSON, or as the text itself when it is not JSON.
+		/// </summary>
+		static object parse(string text) {
+			try {
+				return new global::haxe.format.JsonParser(text).doParse();
+			}
+			catch (global::System.Text.Json.JsonException) {
+				return text;
+			}
+			
+		}
+		
+		
+	}
+	
+	
+	/// <summary>
+	/// Keeps the error of a rejected job.
+	/// </summary>
+	public class Main_main_Fun : global::haxe.lang.Function {
+		public Main_main_Fun() : base(1, 0) {
+		}
+		
+		
+		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
+			global::haxe.root.Main.error = global::haxe.lang.Runtime.toString(__fn_dyn1);
+			return null;
+		}
+		
+		
+	}
 }
 
 
-namespace haxe.root._Array {
-    using global::System;
-    
-    
-    /// <summary>
-    /// Walks an array from index 0 up to a length fixed at construction. Items pushed afterwards
-    /// are never visited.
-    /// </summary>
-    public sealed class ArrayIterator : global::haxe.lang.HxObject {
-        public ArrayIterator(global::haxe.lang.EmptyObject empty) {
-        }
-        
-        public ArrayIterator(global::haxe.root.Array a) {
-            global::haxe.root._Array.ArrayIterator.__hx_ctor__Array_ArrayIterator(this, a);
-        }
-        
-        protected static void __hx_ctor__Array_ArrayIterator(global::haxe.root._Array.ArrayIterator __hx_this, global::haxe.root.Array a) {
-            __hx_this.arr = a;
-            // The length is captured once here. Later changes to the array are not reflected in
-            // hasNext.
-            __hx_this.len = a.length;
-            __hx_this.i = 0;
-        }
-        
-        public global::haxe.root.Array arr;
-        
-        public int len;
-        
-        public int i;
-        
-        public bool hasNext() {
-            bool result = this.i < this.len;
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// The index is never checked against len here, so callers must test hasNext first. i
-        /// advances before the read, so a failing read still moves the iterator on.
-        /// </summary>
-        public object next() {
-            global::haxe.root.Array array = this.arr;
-            int index = this.i;
-            this.i = (index + 1);
-            object result = array.__get(index);
-            return result;
-        }
-        
-        
-        /// <summary>
-        /// Numeric path for i and len. The double is cast to int, which drops the fractional part,
-        /// so 2.9 becomes 2.
-        /// </summary>
-        public override double __hx_setField_f(string field, int hash, double value, bool handleProperties) {
-            switch (hash) {
-                case 105:
-                {
-                    this.i = ((int) (value) );
-                    return value;
-                }
-                
-                
-                case 5393365:
-                {
-                    this.len = ((int) (value) );
-                    return value;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_setField_f(field, hash, value, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        public override object __hx_setField(string field, int hash, object value, bool handleProperties) {
-            switch (hash) {
-                case 105:
-                {
-                    this.i = global::haxe.lang.Runtime.toInt(value);
-                    return value;
-                }
-                
-                
-                case 5393365:
-                {
-                    this.len = global::haxe.lang.Runtime.toInt(value);
-                    return value;
-                }
-                
-                
-                case 4849249:
-                {
-                    // Replacing arr leaves len and i untouched, so both must be reset to fit the
-                    // new array.
-                    this.arr = ((global::haxe.root.Array) (value) );
-                    return value;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_setField(field, hash, value, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        public override object __hx_getField(string field, int hash, bool throwErrors, bool isCheck, bool handleProperties) {
-            switch (hash) {
-                case 1224901875:
-                {
-                    return new global::haxe.lang.Closure(this, "next", 1224901875);
-                }
-                
-                
-                case 407283053:
-                {
-                    return new global::haxe.lang.Closure(this, "hasNext", 407283053);
-                }
-                
-                
-                case 105:
-                {
-                    return this.i;
-                }
-                
-                
-                case 5393365:
-                {
-                    return this.len;
-                }
-                
-                
-                case 4849249:
-                {
-                    return this.arr;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_getField(field, hash, throwErrors, isCheck, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        public override double __hx_getField_f(string field, int hash, bool throwErrors, bool handleProperties) {
-            switch (hash) {
-                case 105:
-                {
-                    return this.i;
-                }
-                
-                
-                case 5393365:
-                {
-                    return this.len;
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_getField_f(field, hash, throwErrors, handleProperties);
-                }
-                
-            }
-        }
-        
-        
-        public override object __hx_invokeField(string field, int hash, object[] dynargs) {
-            switch (hash) {
-                case 1224901875:
-                {
-                    return this.next();
-                }
-                
-                
-                case 407283053:
-                {
-                    return this.hasNext();
-                }
-                
-                
-                default:
-                {
-                    return base.__hx_invokeField(field, hash, dynargs);
-                }
-                
-            }
-        }
-        
-        
-        public override void __hx_getFields(global::haxe.root.Array baseArr) {
-            baseArr.push("i");
-            baseArr.push("len");
-            baseArr.push("arr");
-            base.__hx_getFields(baseArr);
-        }
-        
-    }
+public class EntryPoint__Main {
+	public static void Main() {
+		global::haxe.root.Main.main();
+	}
+	
+	
 }
