@@ -35,9 +35,3 @@ namespace battle.entities {
 	public class TargetTypeContainer : global::haxe.lang.HxObject {
 	}
 }
-
-
-namespace battle.entities.turret {
-	public class TurretUnit : global::battle.entities.Unit {
-	}
-}

@@ -186,12 +186,3 @@ namespace haxe.root {
 		
 	}
 }
-
-
-public class EntryPoint__Main {
-	public static void Main() {
-		global::haxe.root.Main.main();
-	}
-	
-	
-}

@@ -133,13 +133,3 @@ public class DefData_rewards__DictionaryHelper : global::slapi.FunctionDictionar
 	DefData_rewards__DictionaryHelper() : base((key) => new global::RewardCategoryDefId(key), (key) => key.Value, (value) => global::System.Array.ConvertAll(((global::haxe.root.Array) (value)).copy().__a, (item) => new global::RewardCategoryContentDef(item)), (value) => new global::haxe.root.Array(global::System.Array.ConvertAll(value, (item) => item.toStructure()))) {
 	}
 }
-
-
-namespace slapi.data.gameActivities {
-	public class GameActivitiesDef__DictionaryHelper : global::slapi.FunctionDictionaryHelper<global::slapi.data.gameActivities.GameActivityDefType, global::slapi.data.gameActivities.GameActivityDef> {
-		public static readonly GameActivitiesDef__DictionaryHelper instance = new GameActivitiesDef__DictionaryHelper();
-		
-		GameActivitiesDef__DictionaryHelper() : base((key) => global::slapi.DictionaryTools.enumFromStructure<global::slapi.data.gameActivities.GameActivityDefType>(key), (key) => global::slapi.DictionaryTools.enumToStructure(key), (value) => new global::slapi.data.gameActivities.GameActivityDef(value), (value) => value.toStructure()) {
-		}
-	}
-}

@@ -1,0 +1,7 @@
+public class EntryPoint__Main {
+	public static void Main() {
+		global::haxe.root.Main.main();
+	}
+	
+	
+}

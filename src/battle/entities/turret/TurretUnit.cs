@@ -1,0 +1,4 @@
+namespace battle.entities.turret {
+	public class TurretUnit : global::battle.entities.Unit {
+	}
+}

@@ -1,0 +1,6 @@
+namespace slapi.data.cells {
+	public class CityDef : global::slapi.StructureDef {
+		public CityDef(object value) : base(value) {
+		}
+	}
+}
