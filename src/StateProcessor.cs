@@ -56,7 +56,7 @@ public class StateProcessor : StateProcessorBase
 			return global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(meta, "userId", 1106197254, true));
 		}
 		else {
-			return ((string) (default(string)) );
+			return default(string);
 		}
 	}
 	
@@ -69,14 +69,14 @@ public class StateProcessor : StateProcessorBase
 	
 	
 	public virtual void traceHeroes() {
-		object tmp = global::haxe.lang.Runtime.getField(this.storage.data, "heroes", 138740456, true);
+		object heroes = global::haxe.lang.Runtime.getField(this.storage.data, "heroes", 138740456, true);
 		// A save without "heroes" is treated as an error, not as an empty list.
-		if (tmp == null) {
+		if (heroes == null) {
 			throw global::haxe.lang.HaxeException.wrap("Value is null! (at cheatapi/StateProcessor.hx:24: characters 23-49)");
 		}
 		
 		
-		global::haxe.root.Array onames = global::haxe.root.Reflect.fields(tmp);
+		global::haxe.root.Array onames = global::haxe.root.Reflect.fields(heroes);
 		// The count is appended with no separator, e.g. two heroes log as "Heroes: [a,b]2".
 		global::haxe.Log.trace.__hx_invoke2_o(((double) (0) ), global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Heroes: ", global::haxe.root.Std.@string(onames)), global::haxe.lang.Runtime.toString(((object) (onames.length) ))), ((double) (0) ), new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"traceHeroes", "StateProcessor", "cheatapi/StateProcessor.hx"}, new int[]{1981972957}, new double[]{26d}));
 	}

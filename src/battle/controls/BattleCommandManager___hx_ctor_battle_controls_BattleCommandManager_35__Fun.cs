@@ -13,8 +13,7 @@ namespace battle.controls {
 			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
 			this.squadManager.deploy(x);
 			// No result; always returns null.
-			object global__o = default(object);
-			return global__o;
+			return default(object);
 		}
 		
 	}

@@ -19,8 +19,7 @@ namespace battle.controls {
 			// Runs after retreat, so the retreat itself is issued before later commands start
 			// being ignored.
 			this.controls.setIgnoreCommands(true);
-			object global__o = default(object);
-			return global__o;
+			return default(object);
 		}
 		
 		public   global::battle.common.TimeProvider timeProvider;

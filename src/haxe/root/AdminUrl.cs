@@ -42,8 +42,7 @@ namespace haxe.root {
         /// </summary>
         public virtual string getBaseUserUrl() {
             string baseUrl = this.urlBase;
-            string result = this.combine(baseUrl, "api");
-            return result;
+            return this.combine(baseUrl, "api");
         }
         
         
@@ -54,8 +53,7 @@ namespace haxe.root {
             string baseUrl = this.urlBase;
             string postfix = this.adminPostfix;
             string adminUrl = this.combine(baseUrl, postfix);
-            string result = this.combine(adminUrl, "versions");
-            return result;
+            return this.combine(adminUrl, "versions");
         }
         
         
@@ -66,8 +64,7 @@ namespace haxe.root {
             string baseUrl = this.urlBase;
             string postfix = this.adminPostfix;
             string adminUrl = this.combine(baseUrl, postfix);
-            string result = this.combine(adminUrl, "authData");
-            return result;
+            return this.combine(adminUrl, "authData");
         }
         
         
@@ -83,8 +80,7 @@ namespace haxe.root {
             string usersUrl = this.combine(adminUrl, userPart);
             // Concatenating with "" keeps the argument a string, so combine receives the id as
             // text.
-            string result = this.combine(usersUrl, global::haxe.lang.Runtime.concat("", global::haxe.lang.Runtime.toString(userId)));
-            return result;
+            return this.combine(usersUrl, global::haxe.lang.Runtime.concat("", global::haxe.lang.Runtime.toString(userId)));
         }
         
         
@@ -93,8 +89,7 @@ namespace haxe.root {
         /// combine("x/", "y") gives "x//y". Parts should therefore carry no slash at their ends.
         /// </summary>
         public virtual string combine(string part1, string part2) {
-            string result = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(part1, "/"), part2);
-            return result;
+            return global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(part1, "/"), part2);
         }
         
         

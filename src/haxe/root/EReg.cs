@@ -18,7 +18,7 @@ namespace haxe.root{
 		}
 		
 		
-		private static   void __hx_ctor__EReg(global::haxe.root.EReg __hat_this, string r, string opt)
+		private static   void __hx_ctor__EReg(global::haxe.root.EReg __hx_this, string r, string opt)
 		{
 			// In .NET, ECMAScript mode may only be combined with IgnoreCase and Multiline, and the
 			// Regex constructor throws for any other option. Only those two are ever added here.
@@ -51,7 +51,7 @@ namespace haxe.root{
 						
 						case 103:
 						{
-							__hat_this.isGlobal = true;
+							__hx_this.isGlobal = true;
 							break;
 						}
 						
@@ -62,7 +62,7 @@ namespace haxe.root{
 				
 			}
 			
-			__hat_this.regex = new global::System.Text.RegularExpressions.Regex(r, options);
+			__hx_this.regex = new global::System.Text.RegularExpressions.Regex(r, options);
 		}
 		
 		

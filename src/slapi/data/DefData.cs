@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using haxe.lang;
-using RuntimeException = haxe.lang.HaxeException;
 using slapi.data.ads;
 using slapi.data.cells;
 using slapi.data.gameActivities;

@@ -37,8 +37,7 @@ namespace bb.dataAccessors.squads {
 			unchecked {
 				// Integer capacity is the squad level's capacity divided by the unit's required
 				// space, truncated toward zero. For example, capacity 10 and space 3 give 3 units.
-				int def = (int) (((double) ((int) (global::haxe.lang.Runtime.getField_f(squadLevelDef, "capacity", 1136329018, true)))) / ((double) ((int) (global::haxe.lang.Runtime.getField_f(creationData, "requiredSpace", 975901415, true)))));
-				return def;
+				return (int) (((double) ((int) (global::haxe.lang.Runtime.getField_f(squadLevelDef, "capacity", 1136329018, true)))) / ((double) ((int) (global::haxe.lang.Runtime.getField_f(creationData, "requiredSpace", 975901415, true)))));
 			}
 		}
 		
@@ -55,8 +54,7 @@ namespace bb.dataAccessors.squads {
 				
 				// The new id is the current squad count plus one, so three squads give "4". It
 				// stays distinct only while the existing ids are exactly 1..n.
-				string def = global::data._Ids.SquadId_Impl_._new(global::haxe.root.Std.@string((object) (global::haxe.root.Reflect.fields(squads).length + 1)));
-				return def;
+				return global::data._Ids.SquadId_Impl_._new(global::haxe.root.Std.@string((object) (global::haxe.root.Reflect.fields(squads).length + 1)));
 			}
 		}
 		
@@ -85,8 +83,7 @@ namespace bb.dataAccessors.squads {
 				// for a missing squad.
 				object squad = this.getSquad(squadId);
 				string curUnitDefId = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null) ? global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true)) : null;
-				object def = (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && curUnitDefId != unitDefId) ? this.getChangeUnitsData(squadId, unitDefId) : this.getRecruitData(squadId, unitDefId);
-				return def;
+				return (global::haxe.lang.Runtime.getField(squad, "units", 652700015, true) != null && curUnitDefId != unitDefId) ? this.getChangeUnitsData(squadId, unitDefId) : this.getRecruitData(squadId, unitDefId);
 			}
 		}
 		
@@ -98,8 +95,7 @@ namespace bb.dataAccessors.squads {
 				object def = global::haxe.root.Reflect.@field(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(this.defs.get_units(), "attack", 1611660232, true), "units", 652700015, true), unitDefId);
 				object researches = global::haxe.lang.Runtime.getField(this.dataStorage.data, "researches", 571764873, true);
 				object unitResearch = (researches != null) ? global::haxe.root.Reflect.@field(researches, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "research", 1130777435, true))) : null;
-				int def1 = (unitResearch != null) ? (int) (global::haxe.lang.Runtime.getField_f(unitResearch, "level", 1919096196, true)) : 0;
-				return def1;
+				return (unitResearch != null) ? (int) (global::haxe.lang.Runtime.getField_f(unitResearch, "level", 1919096196, true)) : 0;
 			}
 		}
 		
@@ -132,8 +128,7 @@ namespace bb.dataAccessors.squads {
 					throw global::haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/squads/SquadsQueries.hx:87: characters 36-124)");
 				}
 				
-				int def = global::haxe.lang.Runtime.toInt(level);
-				return def;
+				return global::haxe.lang.Runtime.toInt(level);
 			}
 		}
 		
@@ -147,8 +142,7 @@ namespace bb.dataAccessors.squads {
 					throw global::haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/squads/SquadsQueries.hx:92: characters 21-67)");
 				}
 				
-				object def = squad1;
-				return def;
+				return squad1;
 			}
 		}
 		
@@ -158,8 +152,7 @@ namespace bb.dataAccessors.squads {
 				object squadsStorage = global::haxe.lang.Runtime.getField(this.dataStorage.data, "squads", 1492251769, true);
 				object squad = (squadsStorage != null) ? global::haxe.lang.Runtime.getField(squadsStorage, "squads", 1492251769, true) : null;
 				object squad1 = (squad != null) ? global::haxe.root.Reflect.@field(squad, squadId) : null;
-				object def = (squad1 != null) ? global::haxe.lang.Runtime.getField(squad1, "units", 652700015, true) : null;
-				return def;
+				return (squad1 != null) ? global::haxe.lang.Runtime.getField(squad1, "units", 652700015, true) : null;
 			}
 		}
 		
@@ -168,8 +161,7 @@ namespace bb.dataAccessors.squads {
 			unchecked {
 				object squadsStorage = global::haxe.lang.Runtime.getField(this.dataStorage.data, "squads", 1492251769, true);
 				object squads = (squadsStorage != null) ? global::haxe.lang.Runtime.getField(squadsStorage, "squads", 1492251769, true) : null;
-				object def = squads;
-				return def;
+				return squads;
 			}
 		}
 		
@@ -183,8 +175,7 @@ namespace bb.dataAccessors.squads {
 				object creationData = global::haxe.lang.Runtime.getField(unitDef, "creationData", 2030306793, true);
 				// The result carries the unit's creation data together with its required space, so
 				// the capacity division can read both from one object.
-				object def = new global::haxe.lang.DynamicObject(new int[]{1116197517}, new object[]{creationData}, new int[]{975901415}, new double[]{unitSize});
-				return def;
+				return new global::haxe.lang.DynamicObject(new int[]{1116197517}, new object[]{creationData}, new int[]{975901415}, new double[]{unitSize});
 			}
 		}
 		
@@ -217,12 +208,12 @@ namespace bb.dataAccessors.squads {
 				// that has not started.
 				double value = global::haxe.lang.Runtime.getField_f(unitLevelDef, "duration", 344854356, true) * recount;
 				time = this.resourceExchange.exchangeTime(value, value, "recruiting");
-				object redInfo = default(object);
+				object recruitData = default(object);
 				double duration = global::haxe.lang.Runtime.getField_f(unitLevelDef, "duration", 344854356, true);
 				// The result holds the cost, the unit def id, the total and per-unit durations,
 				// the recruited count, the exchange time and the full capacity count. Callers add
 				// refund or restriction to this same object.
-				redInfo = new global::haxe.lang.DynamicObject(new int[]{1103412813, 1443183580}, new object[]{cost, unitDefId}, new int[]{344854356, 1026889888, 1248019663, 1552172494, 1954584459}, new double[]{value, duration, recount, time, count});
+				recruitData = new global::haxe.lang.DynamicObject(new int[]{1103412813, 1443183580}, new object[]{cost, unitDefId}, new int[]{344854356, 1026889888, 1248019663, 1552172494, 1954584459}, new double[]{value, duration, recount, time, count});
 				object unitDef = global::haxe.root.Reflect.@field(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(this.defs.get_units(), "attack", 1611660232, true), "units", 652700015, true), unitDefId);
 				object researches = global::haxe.lang.Runtime.getField(this.dataStorage.data, "researches", 571764873, true);
 				// A restriction is attached only while the unit's research has never been started.
@@ -232,12 +223,11 @@ namespace bb.dataAccessors.squads {
 					// When the first research level has no restriction, the field is left off
 					// entirely rather than set to null.
 					if (restriction != null) {
-						global::haxe.lang.Runtime.setField(redInfo, "restriction", 996864012, restriction);
+						global::haxe.lang.Runtime.setField(recruitData, "restriction", 996864012, restriction);
 					}
 				}
 				
-				object def = redInfo;
-				return def;
+				return recruitData;
 			}
 		}
 		
@@ -291,8 +281,7 @@ namespace bb.dataAccessors.squads {
 				// The remaining span is endTime minus the given time, and the total span is
 				// endTime minus lastUpdateTime, with 0 when that is absent. For example, end 1000,
 				// now 700 and last update 400 price 300 of 600.
-				int def = this.resourceExchange.exchangeTime(endTime3 - time, endTime1 - ((lastUpdateTime != null) ? global::haxe.lang.Runtime.toDouble(lastUpdateTime) : 0d), "recruiting");
-				return def;
+				return this.resourceExchange.exchangeTime(endTime3 - time, endTime1 - ((lastUpdateTime != null) ? global::haxe.lang.Runtime.toDouble(lastUpdateTime) : 0d), "recruiting");
 			}
 		}
 		
@@ -311,8 +300,7 @@ namespace bb.dataAccessors.squads {
 				// The refund uses the cost of the current unit type at its own research level, not
 				// at the incoming unit's level.
 				global::haxe.lang.Runtime.setField(recruitData, "refund", 2146215032, bb.tools.ResourceTools.mul(global::haxe.lang.Runtime.getField(((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(unitCreationData, "unitCreationData", 1116197517, true), "levels", 609205871, true))).__get(this.getUnitLevel(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "units", 652700015, true), "defId", 1461859584, true)))), "cost", 1103412813, true), count));
-				object def = recruitData;
-				return def;
+				return recruitData;
 			}
 		}
 		
@@ -330,8 +318,7 @@ namespace bb.dataAccessors.squads {
 					throw global::haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/squads/SquadsQueries.hx:173: characters 30-84)");
 				}
 				
-				string def = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(state, "type", 1292432058, true));
-				return def;
+				return global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(state, "type", 1292432058, true));
 			}
 		}
 		
@@ -341,8 +328,7 @@ namespace bb.dataAccessors.squads {
 				object squad = this.getSquad(squadId);
 				// Returns null when the squad has no hero. An unknown squad id throws inside
 				// getSquad.
-				object def = global::haxe.lang.Runtime.getField(squad, "hero", 1158363130, true);
-				return def;
+				return global::haxe.lang.Runtime.getField(squad, "hero", 1158363130, true);
 			}
 		}
 		
@@ -355,8 +341,7 @@ namespace bb.dataAccessors.squads {
 					throw global::haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/squads/SquadsQueries.hx:182: characters 26-56)");
 				}
 				
-				int def = (int) (global::haxe.lang.Runtime.getField_f(squadsStorage, "refillsCounter", 2100775039, true));
-				return def;
+				return (int) (global::haxe.lang.Runtime.getField_f(squadsStorage, "refillsCounter", 2100775039, true));
 			}
 		}
 		
@@ -393,8 +378,7 @@ namespace bb.dataAccessors.squads {
 					
 				}
 				
-				string def = squadWithHero;
-				return def;
+				return squadWithHero;
 			}
 		}
 		

@@ -29,8 +29,7 @@ namespace haxe.root._Array {
         public int i;
         
         public bool hasNext() {
-            bool result = this.i < this.len;
-            return result;
+            return this.i < this.len;
         }
         
         
@@ -42,8 +41,7 @@ namespace haxe.root._Array {
             global::haxe.root.Array array = this.arr;
             int index = this.i;
             this.i = (index + 1);
-            object result = array.__get(index);
-            return result;
+            return array.__get(index);
         }
         
         

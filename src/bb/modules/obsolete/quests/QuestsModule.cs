@@ -33,7 +33,7 @@ namespace bb.modules.obsolete.quests{
 		}
 		
 		
-		public virtual void updateGroups(double time, int plyerLevel){
+		public virtual void updateGroups(double time, int playerLevel){
 			unchecked {
 				global::bb.modules.obsolete.quests.QuestsModule _gthis = this;
 				object missions = global::haxe.lang.Runtime.getField(this.dataStorage.data, "missions", 1621328551, true);
@@ -91,7 +91,7 @@ namespace bb.modules.obsolete.quests{
 									// definitions added to a group appear without resetting
 									// progress on existing ones.
 									if (( ! (global::haxe.root.Reflect.hasField(orderedMissions, missionId)) )) {
-										_gthis.initMissionQuestData(groupId, plyerLevel, missionId, missionQuestDef, time);
+										_gthis.initMissionQuestData(groupId, playerLevel, missionId, missionQuestDef, time);
 									}
 									
 								}
@@ -109,13 +109,13 @@ namespace bb.modules.obsolete.quests{
 		}
 		
 		
-		public virtual void initMissionQuestData(string groupId, int plyerLevel, string id, object def, double time){
+		public virtual void initMissionQuestData(string groupId, int playerLevel, string id, object def, double time){
 			unchecked {
 				object missionQuestRewardDef = global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(this.defs.get_missions(), "missionQuestRewards", 868282574, true), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "rewardId", 443241770, true)));
 				object missionTaskDef = global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(this.defs.get_missions(), "missionTasks", 343980450, true), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "missionTaskDef", 1094227092, true)));
 				object missionDef = global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(this.defs.get_missions(), "missions", 1621328551, true), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "missionDefId", 1622298900, true)));
-				int missionTaskCount = this.getMissionLvlTaskCount(plyerLevel, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "difficulty", 1200508475, true)), missionTaskDef);
-				object missionReward = this.getMissionLvlReward(plyerLevel, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "difficulty", 1200508475, true)), missionQuestRewardDef);
+				int missionTaskCount = this.getMissionLvlTaskCount(playerLevel, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "difficulty", 1200508475, true)), missionTaskDef);
+				object missionReward = this.getMissionLvlReward(playerLevel, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(def, "difficulty", 1200508475, true)), missionQuestRewardDef);
 				// A missing reward for the player's level and difficulty is fatal; the mission is
 				// never stored half built.
 				if (( missionReward != default(object) )) {
@@ -872,11 +872,11 @@ namespace bb.modules.obsolete.quests{
 						
 						// A reward qualifies only if it defines a reward for this level (half-open
 						// interval) and difficulty.
-						object missonReward = this.getMissionLvlReward(playerLevel, missionQuestDifficulty, missionQuestReward);
-						if (( missonReward != default(object) )) {
+						object missionReward = this.getMissionLvlReward(playerLevel, missionQuestDifficulty, missionQuestReward);
+						if (( missionReward != default(object) )) {
 							rewardSatisfyPlayerLevel = true;
-							if (( global::haxe.lang.Runtime.getField(missonReward, "resources", 967890917, true) != default(object) )) {
-								object resourcesReward = global::haxe.lang.Runtime.getField(missonReward, "resources", 967890917, true);
+							if (( global::haxe.lang.Runtime.getField(missionReward, "resources", 967890917, true) != default(object) )) {
+								object resourcesReward = global::haxe.lang.Runtime.getField(missionReward, "resources", 967890917, true);
 								if (( resourcesReward != default(object) )) {
 								}
 								else {
@@ -1114,13 +1114,13 @@ namespace bb.modules.obsolete.quests{
 		/// Returns the reward for the first interval with minLevel &lt;= level &lt; maxLevel, or
 		/// null when none matches.
 		/// </summary>
-		public virtual object getMissionLvlReward(int plyerLevel, string missionQuestDifficulty, object missionQuestRewardDef){
+		public virtual object getMissionLvlReward(int playerLevel, string missionQuestDifficulty, object missionQuestRewardDef){
 			unchecked {
 				int _g = 0;
 				int _g1 = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(missionQuestRewardDef, "levels", 609205871, true)) ).length;
 				while (( _g < _g1 )) {
 					object rewardInterval = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(missionQuestRewardDef, "levels", 609205871, true)) ).__get(_g++);
-					if (( ( ((int) (global::haxe.lang.Runtime.getField_f(rewardInterval, "minLevel", 1771733650, true)) ) <= plyerLevel ) && ( plyerLevel < ((int) (global::haxe.lang.Runtime.getField_f(rewardInterval, "maxLevel", 478177344, true)) ) ) )) {
+					if (( ( ((int) (global::haxe.lang.Runtime.getField_f(rewardInterval, "minLevel", 1771733650, true)) ) <= playerLevel ) && ( playerLevel < ((int) (global::haxe.lang.Runtime.getField_f(rewardInterval, "maxLevel", 478177344, true)) ) ) )) {
 						return global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(rewardInterval, "rewards", 733865508, true), missionQuestDifficulty);
 					}
 					
@@ -1132,13 +1132,13 @@ namespace bb.modules.obsolete.quests{
 		}
 		
 		
-		public virtual int getMissionLvlTaskCount(int plyerLevel, string missionQuestDifficulty, object missionTaskDef){
+		public virtual int getMissionLvlTaskCount(int playerLevel, string missionQuestDifficulty, object missionTaskDef){
 			unchecked {
 				int _g = 0;
 				int _g1 = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(missionTaskDef, "levels", 609205871, true)) ).length;
 				while (( _g < _g1 )) {
 					object level = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(missionTaskDef, "levels", 609205871, true)) ).__get(_g++);
-					if (( ( ((int) (global::haxe.lang.Runtime.getField_f(level, "minLevel", 1771733650, true)) ) <= plyerLevel ) && ( plyerLevel < ((int) (global::haxe.lang.Runtime.getField_f(level, "maxLevel", 478177344, true)) ) ) )) {
+					if (( ( ((int) (global::haxe.lang.Runtime.getField_f(level, "minLevel", 1771733650, true)) ) <= playerLevel ) && ( playerLevel < ((int) (global::haxe.lang.Runtime.getField_f(level, "maxLevel", 478177344, true)) ) ) )) {
 						return global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(level, "counts", 1282994372, true), missionQuestDifficulty));
 					}
 					
