@@ -1,5 +1,3 @@
-using haxe.lang;
-
 /// <summary>
 /// Has no captured state, which is why createUser can reuse a single instance.
 /// </summary>

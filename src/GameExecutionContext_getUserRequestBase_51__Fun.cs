@@ -1,5 +1,3 @@
-using haxe.lang;
-
 public class GameExecutionContext_getUserRequestBase_51__Fun : global::haxe.lang.Function {
 	
 	public GameExecutionContext_getUserRequestBase_51__Fun(global::haxe.root.GameExecutionContext _gthis) : base(1, 0)

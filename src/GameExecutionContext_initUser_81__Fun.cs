@@ -1,5 +1,3 @@
-using haxe.lang;
-
 public class GameExecutionContext_initUser_81__Fun : global::haxe.lang.Function {
 	
 	public GameExecutionContext_initUser_81__Fun(global::requests.CommandRequest[] req, global::haxe.root.GameExecutionContext _gthis) : base(1, 0)

@@ -1,5 +1,3 @@
-using haxe.lang;
-
 public class GameExecutionContext_updateAuthData_69__Fun : global::haxe.lang.Function {
 	
 	public GameExecutionContext_updateAuthData_69__Fun(global::haxe.root.GameExecutionContext _gthis) : base(1, 0)

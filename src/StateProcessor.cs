@@ -1,8 +1,3 @@
-using System;
-using data;
-using battle;
-using haxe.lang;
-
 public class StateProcessorBase
 {
 	public global::data.DataStorage storage;

@@ -1,8 +1,3 @@
-using battle;
-using battle.entities;
-using battle.entities.turret;
-using battle.spatial;
-using haxe.lang;
 namespace battle{
 	/// <summary>
 	/// Receives creation events from the battle simulation, and trace messages through Logger.

@@ -1,6 +1,4 @@
 namespace battle {
-    using global::System;
-    
     
     /// <summary>
     /// Wraps another Logger and puts the current time before every message it forwards.

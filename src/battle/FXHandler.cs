@@ -1,7 +1,3 @@
-using battle;
-using battle.spatial;
-using haxe.lang;
-using sys;
 namespace battle{
 	/// <summary>
 	/// Effect callbacks. Each effect is named by a string and placed using battle.spatial.Pos

@@ -1,4 +1,3 @@
-using haxe.lang;
 namespace battle{
 	/// <summary>
 	/// The single text sink that shared battle code writes messages to.

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace data{
 	/// <summary>
 	/// Two-int vector. The hash-keyed accessors below let dynamic code read and write x and y by

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace haxe{
 	/// <summary>
 	/// Stack frame kinds. __hx_constructs lists the tag names by index, and CFunction uses index 0,

@@ -1,4 +1,3 @@
-using haxe.lang;
 namespace haxe{
 	public sealed class StackItem_CFunction : global::haxe.StackItem {
 		

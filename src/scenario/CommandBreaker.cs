@@ -1,4 +1,3 @@
-using RSG;
 namespace scenario {
     /// <summary>
     /// Steps through commands: check hasNext before calling next, which returns a promise.

@@ -1,5 +1,3 @@
-using battle.common;
-using haxe.lang;
 namespace battle.common{
 	/// <summary>
 	/// Objects that advance when called with an int time value.

@@ -1,6 +1,3 @@
-using System;
-
-
 namespace battle.controls {
 	public class BattleCommandManager___hx_ctor_battle_controls_BattleCommandManager_41__Fun : global::haxe.lang.Function {
 		

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace battle.gadget{
 	/// <summary>
 	/// Fires exploided for one visual blast at a position rolled at launch. The handler is read

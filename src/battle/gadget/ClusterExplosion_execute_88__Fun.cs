@@ -1,4 +1,3 @@
-using haxe.lang;
 namespace battle.gadget{
 	/// <summary>
 	/// Query callback that appends each entity in range to the queue in the order found, so hits

@@ -1,4 +1,3 @@
-using haxe.lang;
 namespace battle.gadget{
 	/// <summary>
 	/// Deals one damage roll to a single target captured at launch. The reference is held until the

@@ -1,4 +1,3 @@
-using System;
 using haxe.lang;
 namespace battle.gadget{
 	/// <summary>

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace battle.gadget{
 	/// <summary>
 	/// Three-argument callback that forwards a chain step to chainStart with the source entity, the

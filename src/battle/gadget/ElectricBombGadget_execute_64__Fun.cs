@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace battle.gadget{
 	/// <summary>
 	/// Two-argument callback that forwards the explosion point to exploaded.

@@ -1,6 +1,4 @@
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Runs registered actions when its entity takes damage. One DamagePayload is reused on every
 	/// call, so an action that keeps the payload sees it change on the next hit and must copy what

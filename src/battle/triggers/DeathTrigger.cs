@@ -1,6 +1,4 @@
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Runs registered actions when an entity dies. The entity is given per call, not at
 	/// construction, so one trigger can serve several entities.
@@ -132,8 +130,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Data handed to death actions; self is the entity that died.
 	/// </summary>
@@ -200,8 +196,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Data handed to shoot actions. self is fixed when the trigger is built; target, pos and
 	/// damage are overwritten on each shot.
@@ -359,8 +353,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Runs registered actions when the holder shoots.
 	/// </summary>
@@ -478,8 +470,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Holds the ordered action list shared by all triggers. The same action may be added more than
 	/// once and then runs once per entry.
@@ -612,8 +602,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Base for actions; invoke does nothing unless overridden. ctx is the calling trigger's
 	/// payload object, so an override casts it to the payload type of the trigger it is attached
@@ -679,8 +667,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Runs registered actions when a unit is born; the unit comes with each call.
 	/// </summary>
@@ -793,8 +779,6 @@ namespace battle.triggers {
 
 
 namespace battle.triggers {
-	using global::System;
-	
 	/// <summary>
 	/// Data handed to birth actions; self is typed Unit rather than Entity.
 	/// </summary>

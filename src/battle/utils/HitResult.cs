@@ -1,6 +1,4 @@
 namespace battle.utils {
-	using global::System;
-	
 	/// <summary>
 	/// Outcome of a hit test: the hit flag plus dt and dr.
 	/// </summary>

@@ -1,7 +1,3 @@
-using bb.events;
-using haxe.lang;
-using haxe.root;
-
 namespace bb.conditions
 {
 	public class ConditionProcessor_processCondition_205__Fun : global::haxe.lang.Function

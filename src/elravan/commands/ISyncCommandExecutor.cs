@@ -1,4 +1,3 @@
-using elravan.commands;
 namespace elravan.commands {
     /// <summary>
     /// Runs a named command at a given time and returns an untyped result.

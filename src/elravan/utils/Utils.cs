@@ -1,6 +1,4 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 namespace elravan.utils {
 	public class DynamicObjectUtils : haxe.lang.HxObject {
 		public DynamicObjectUtils(global::haxe.lang.EmptyObject empty) {

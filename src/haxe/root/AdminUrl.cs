@@ -1,6 +1,4 @@
 namespace haxe.root {
-    using global::System;
-    
     
     public class AdminUrl : global::haxe.lang.HxObject {
         /// <summary>

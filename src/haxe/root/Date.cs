@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace haxe.root{
 	public class Date : global::haxe.lang.HxObject {
 		

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace haxe.root{
 	/// <summary>
 	/// Regex wrapper. The last match and its input are kept in m and cur, so matched and matchedPos

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace haxe.root{
 	/// <summary>
 	/// Holds the settings, the user storage, and request objects that are built on first use, for

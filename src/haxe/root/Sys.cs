@@ -1,6 +1,3 @@
-using cs;
-using haxe.lang;
-using haxe.root;
 using System;
 namespace haxe.root{
 	public class Sys : haxe.lang.HxObject

@@ -1,9 +1,3 @@
-using cs;
-using haxe.format;
-using haxe.lang;
-using haxe.root;
-using sys;
-using sys.io;
 namespace haxe.root{
 	/// <summary>
 	/// JSON file store. The root holds a "users" map keyed by user id, plus an optional

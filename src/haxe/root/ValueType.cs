@@ -1,7 +1,3 @@
-using cs;
-using haxe.lang;
-using haxe.root;
-using System;
 namespace haxe.root{
 	/// <summary>
 	/// The number passed to base is this case's index. TNull through TUnknown run from 0 to 8 in

@@ -1,5 +1,3 @@
-using haxe.lang;
-
 namespace slapi.data
 {
 	public class ResourceStorageDef

@@ -1,7 +1,5 @@
-using System;
 using System.Collections.Generic;
 using haxe.lang;
-using System.Runtime.CompilerServices;
 
 namespace slapi.data
 {

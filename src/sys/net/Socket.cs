@@ -1,7 +1,3 @@
-using cs;
-using cs.io;
-using sys.net;
-using haxe.lang;
 namespace sys.net{
 	/// <summary>
 	/// TCP client over a System.Net.Sockets.Socket with Haxe-style streams. input and output stay

@@ -1,5 +1,3 @@
-using battle.components.health;
-using haxe.lang;
 namespace battle.components.health{
 	/// <summary>
 	/// Given the starting amount, the current amount and an int tag, returns an int damage amount.

@@ -1,6 +1,3 @@
-using System;
-using haxe.lang;
-
 namespace bb.dataAccessors.squads {
 	public class SquadsQueries : haxe.lang.HxObject {
 		public bb.dataAccessors.resources.ResourceExchangeQueries resourceExchange;

@@ -1,6 +1,3 @@
-using haxe.lang;
-using System;
-
 namespace bb.modules.map {
     public class CraftMapModule : haxe.lang.HxObject {
         public CraftMapModule(haxe.lang.EmptyObject empty) {

@@ -1,6 +1,4 @@
 namespace haxe.root._Array {
-    using global::System;
-    
     
     /// <summary>
     /// Walks an array from index 0 up to a length fixed at construction. Items pushed afterwards

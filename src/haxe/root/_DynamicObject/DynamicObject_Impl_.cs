@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 namespace haxe.root._DynamicObject{
     public sealed class DynamicObject_Impl_{
         /// <summary>

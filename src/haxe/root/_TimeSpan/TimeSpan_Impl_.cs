@@ -1,4 +1,3 @@
-using cs;
 namespace haxe.root._TimeSpan{
 	public sealed class TimeSpan_Impl_
 	{

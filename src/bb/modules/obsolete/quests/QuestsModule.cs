@@ -1,6 +1,3 @@
-using System;
-using haxe.root;
-
 namespace bb.modules.obsolete.quests{
 	public class QuestsModule : global::haxe.lang.HxObject{
 		public QuestsModule(global::haxe.lang.EmptyObject empty){
