@@ -34,19 +34,19 @@ namespace battle{
 			switch (hash){
 				case 1325597967:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "playCollisionEffect", 1325597967)) );
+					return new global::haxe.lang.Closure(this, "playCollisionEffect", 1325597967);
 				}
 
 				
 				case 2081269101:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "playPointEffect", 2081269101)) );
+					return new global::haxe.lang.Closure(this, "playPointEffect", 2081269101);
 				}
 
 				
 				case 1607050137:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "playSegmentProjectileEffect", 1607050137)) );
+					return new global::haxe.lang.Closure(this, "playSegmentProjectileEffect", 1607050137);
 				}
 
 				

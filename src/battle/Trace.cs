@@ -23,7 +23,7 @@ namespace battle {
 		
 		
 		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			object v = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			object v = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? __fn_float1 : (__fn_dyn1) );
 			this.logger.trace(global::haxe.root.Std.@string(v));
 			return null;
 		}

@@ -40,14 +40,14 @@ namespace data{
 			{
 				switch (hash)
 				{
-					case (int)121:
+					case 121:
 					{
 						this.y = ((int) (value) );
 						return value;
 					}
 					
 					
-					case (int)120:
+					case 120:
 					{
 						this.x = ((int) (value) );
 						return value;
@@ -71,14 +71,14 @@ namespace data{
 			{
 				switch (hash)
 				{
-					case (int)121:
+					case 121:
 					{
 						this.y = global::haxe.lang.Runtime.toInt(value);
 						return value;
 					}
 					
 					
-					case (int)120:
+					case 120:
 					{
 						this.x = global::haxe.lang.Runtime.toInt(value);
 						return value;
@@ -102,13 +102,13 @@ namespace data{
 			{
 				switch (hash)
 				{
-					case (int)121:
+					case 121:
 					{
 						return this.y;
 					}
 					
 					
-					case (int)120:
+					case 120:
 					{
 						return this.x;
 					}
@@ -131,15 +131,15 @@ namespace data{
 			{
 				switch (hash)
 				{
-					case (int)121:
+					case 121:
 					{
-						return ((double) (this.y) );
+						return this.y;
 					}
 					
 					
-					case (int)120:
+					case 120:
 					{
-						return ((double) (this.x) );
+						return this.x;
 					}
 					
 					

@@ -20,25 +20,25 @@ namespace haxe{
 		
 		public static   global::haxe.StackItem Module(string m)
 		{
-			return ((global::haxe.StackItem) (new global::haxe.StackItem_Module(m)) );
+			return new global::haxe.StackItem_Module(m);
 		}
 		
 		
 		public static   global::haxe.StackItem FilePos(global::haxe.StackItem s, string file, int line, object column)
 		{
-			return ((global::haxe.StackItem) (new global::haxe.StackItem_FilePos(s, file, line, column)) );
+			return new global::haxe.StackItem_FilePos(s, file, line, column);
 		}
 		
 		
 		public static   global::haxe.StackItem Method(string classname, string method)
 		{
-			return ((global::haxe.StackItem) (new global::haxe.StackItem_Method(classname, method)) );
+			return new global::haxe.StackItem_Method(classname, method);
 		}
 		
 		
 		public static   global::haxe.StackItem LocalFunction(object v)
 		{
-			return ((global::haxe.StackItem) (new global::haxe.StackItem_LocalFunction(v)) );
+			return new global::haxe.StackItem_LocalFunction(v);
 		}
 		
 		

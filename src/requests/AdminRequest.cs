@@ -22,7 +22,7 @@ namespace requests {
 		/// </summary>
 		public virtual RSG.Promise<object> getState() {
 			RSG.Promise<object> fetched = this.request(this.getAdminBody("fetch", default(object)));
-			global::requests.AdminRequest_getState_17__Fun onFetched = ( (( global::requests.AdminRequest_getState_17__Fun.__hx_current != default(global::requests.AdminRequest_getState_17__Fun) )) ? (global::requests.AdminRequest_getState_17__Fun.__hx_current) : (global::requests.AdminRequest_getState_17__Fun.__hx_current = ((global::requests.AdminRequest_getState_17__Fun) (new global::requests.AdminRequest_getState_17__Fun()) )) );
+			global::requests.AdminRequest_getState_17__Fun onFetched = ( (( global::requests.AdminRequest_getState_17__Fun.__hx_current != default(global::requests.AdminRequest_getState_17__Fun) )) ? (global::requests.AdminRequest_getState_17__Fun.__hx_current) : (global::requests.AdminRequest_getState_17__Fun.__hx_current = new global::requests.AdminRequest_getState_17__Fun()) );
 			return global::promise._Promise.CsPromise_Impl_.___then<object>(fetched, onFetched);
 		}
 		
@@ -61,7 +61,7 @@ namespace requests {
 			switch (hash) {
 				case 629028944:
 				{
-					return this.uploadState(((object) (dynargs[0]) ));
+					return this.uploadState(dynargs[0]);
 				}
 				
 				
@@ -92,7 +92,7 @@ namespace requests {
 		
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			string __temp_strVal__5 = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (global::haxe.lang.Runtime.toString(((object) (__fn_float1) ))) : (global::haxe.lang.Runtime.toString(((object) (__fn_dyn1) ))) );
+			string __temp_strVal__5 = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (global::haxe.lang.Runtime.toString(__fn_float1)) : (global::haxe.lang.Runtime.toString(__fn_dyn1)) );
 			// A response with no state field gives null, which is printed as "null".
 			object rawState = global::haxe.lang.Runtime.getField(new global::haxe.format.JsonParser(__temp_strVal__5).doParse(), "state", 67859985, true);
 			return global::haxe.format.JsonPrinter.print(rawState, default(global::haxe.lang.Function), " ");

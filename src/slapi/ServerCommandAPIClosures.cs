@@ -20,7 +20,7 @@ namespace slapi
 		/// boxed float stands in for it.
 		/// </summary>
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			// The result is unpacked only to keep the call shape; Delegate ignores it.
 			this.Delegate(result);
@@ -52,7 +52,7 @@ namespace slapi
 		}
 
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			this.Delegate(result);
 
@@ -81,7 +81,7 @@ namespace slapi
 		}
 
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			this.Delegate(result);
 
@@ -110,7 +110,7 @@ namespace slapi
 		}
 
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			this.Delegate(result);
 
@@ -139,7 +139,7 @@ namespace slapi
 		}
 
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			this.Delegate(result);
 
@@ -168,7 +168,7 @@ namespace slapi
 		}
 
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? (( object ) (__fn_float1) ) : (__fn_dyn1
+			object result = (( __fn_dyn1 == haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1
 				));
 			this.Delegate(result);
 

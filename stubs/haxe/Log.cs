@@ -19,7 +19,7 @@ namespace haxe {
 		}
 
 		public override object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			object v = __fn_dyn1 == global::haxe.lang.Runtime.undefined ? (object) __fn_float1 : __fn_dyn1;
+			object v = __fn_dyn1 == global::haxe.lang.Runtime.undefined ? __fn_float1 : __fn_dyn1;
 			global::System.Console.Error.WriteLine(global::haxe.Log.formatOutput(v, __fn_dyn2));
 			return null;
 		}

@@ -10,7 +10,7 @@ namespace battle.controls {
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
 			// Same rule: an undefined dynamic slot means the value came as a double.
-			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1) );
 			this.squadManager.deploy(x);
 			// No result; always returns null.
 			return default(object);

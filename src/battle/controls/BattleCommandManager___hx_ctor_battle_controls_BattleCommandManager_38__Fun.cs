@@ -11,7 +11,7 @@ namespace battle.controls {
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
 			// An undefined dynamic slot means the target came as a double, which is boxed before
 			// aiming.
-			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1) );
 			this.gadgetManager.pointGadget(x);
 			// Always returns null.
 			return default(object);

@@ -9,7 +9,7 @@ namespace battle.controls {
 		
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			object x = ( ( __fn_dyn1 == global::haxe.lang.Runtime.undefined ) ? __fn_float1 : (__fn_dyn1) );
 			// Time is read at invocation, not construction, so retreat uses the current battle
 			// time.
 			this.squadManager.retreat(this.timeProvider.time);

@@ -25,8 +25,8 @@ namespace battle.finishchecker{
 		
 		public virtual bool resolved(){
 			object squadIds = new global::haxe.ds._StringMap.StringMapKeyIterator(((global::haxe.ds.StringMap) ((object) (this.squadCollection.squads)) ));
-			while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(squadIds, "hasNext", 407283053, ((object[]) (null)) ))) {
-				string squadId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(squadIds, "next", 1224901875, ((object[]) (null)) ));
+			while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(squadIds, "hasNext", 407283053, null))) {
+				string squadId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(squadIds, "next", 1224901875, null));
 				// Squads are checked before units, and the first squad not yet retreated ends the
 				// check with false.
 				if ( ! (this.squadCollection.get(squadId).isRetreated()) ) {
@@ -88,7 +88,7 @@ namespace battle.finishchecker{
 			switch (hash){
 				case 212892664:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "resolved", 212892664)) );
+					return new global::haxe.lang.Closure(this, "resolved", 212892664);
 				}
 
 				

@@ -30,8 +30,8 @@ namespace battle.finishchecker{
 		public virtual bool resolved(){
 			bool cond = true;
 			object squadIds = new global::haxe.ds._StringMap.StringMapKeyIterator(((global::haxe.ds.StringMap) ((object) (this.squadCollection.squads)) ));
-			while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(squadIds, "hasNext", 407283053, ((object[]) (null)) ))) {
-				string squadId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(squadIds, "next", 1224901875, ((object[]) (null)) ));
+			while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(squadIds, "hasNext", 407283053, null))) {
+				string squadId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(squadIds, "next", 1224901875, null));
 				if ( ! (this.squadCollection.get(squadId).isEmpty()) ) {
 					cond = false;
 					break;
@@ -76,7 +76,7 @@ namespace battle.finishchecker{
 			switch (hash){
 				case 212892664:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "resolved", 212892664)) );
+					return new global::haxe.lang.Closure(this, "resolved", 212892664);
 				}
 
 				

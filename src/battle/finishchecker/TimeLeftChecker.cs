@@ -84,7 +84,7 @@ namespace battle.finishchecker{
 			switch (hash){
 				case 212892664:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "resolved", 212892664)) );
+					return new global::haxe.lang.Closure(this, "resolved", 212892664);
 				}
 
 				
@@ -114,7 +114,7 @@ namespace battle.finishchecker{
 			switch (hash){
 				case 790726024:
 				{
-					return ((double) (this.endTime) );
+					return this.endTime;
 				}
 
 				

@@ -55,7 +55,7 @@ namespace battle.gadget{
 			// overflow int when squared.
 			__hx_this.rangeSq = ( range * range );
 			// The visual scatter radius is half the range, rounded: a range of 30 gives 15.
-			__hx_this.visualRadius = ((int) (global::haxe.root.Math.round(( range * 0.5 ))) );
+			__hx_this.visualRadius = global::haxe.root.Math.round((range * 0.5));
 			// All three damage values are scaled together, so the roll in dealDamage stays in one
 			// unit. Reflective writes bypass this scaling.
 			__hx_this.damage = ( damage * global::battle.common._HP.HP_Impl_.ACCURANCY );
@@ -85,7 +85,7 @@ namespace battle.gadget{
 			// Hits are collected first and scheduled only after the query returns, so no
 			// scheduling runs inside the query callback.
 			global::haxe.ds.List targetsQueue = new global::haxe.ds.List();
-			this.targets.query(x, y, this.rangeSq, ((global::haxe.lang.Function) (new global::battle.gadget.ClusterExplosion_execute_88__Fun(targetsQueue)) ));
+			this.targets.query(x, y, this.rangeSq, new global::battle.gadget.ClusterExplosion_execute_88__Fun(targetsQueue));
 			global::haxe.ds._List.ListNode node = targetsQueue.h;
 			while (( node != null )){
 				global::battle.entities.BattleEntity target = ((global::battle.entities.BattleEntity) (node.item) );
@@ -94,7 +94,7 @@ namespace battle.gadget{
 				t = target;
 				// Each target gets its own delay between delay and delay + period. A period of
 				// zero makes all hits land together.
-				this.scheduler.addTimeout(this.random.random(this.delay, ( this.delay + this.period )), ((global::haxe.lang.Function) (new global::battle.gadget.ClusterExplosion_execute_95__Fun(t, _gthis)) ));
+				this.scheduler.addTimeout(this.random.random(this.delay, ( this.delay + this.period )), new global::battle.gadget.ClusterExplosion_execute_95__Fun(t, _gthis));
 			}
 			
 			{
@@ -110,7 +110,7 @@ namespace battle.gadget{
 					// not a circle. At a range of 30 this spans x − 15 to x + 15.
 					int randX = this.random.random(( x - this.visualRadius ), ( x + this.visualRadius ));
 					int randY = this.random.random(( y - this.visualRadius ), ( y + this.visualRadius ));
-					this.scheduler.addTimeout(timeout, ((global::haxe.lang.Function) (new global::battle.gadget.ClusterExplosion_execute_102__Fun(randY, randX, _gthis)) ));
+					this.scheduler.addTimeout(timeout, new global::battle.gadget.ClusterExplosion_execute_102__Fun(randY, randX, _gthis));
 				}
 				
 			}
@@ -344,7 +344,7 @@ namespace battle.gadget{
 				
 				case 1275922997:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "execute", 1275922997)) );
+					return new global::haxe.lang.Closure(this, "execute", 1275922997);
 				}
 
 				
@@ -368,13 +368,13 @@ namespace battle.gadget{
 				
 				case 1224538146:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "isBlocked", 1224538146)) );
+					return new global::haxe.lang.Closure(this, "isBlocked", 1224538146);
 				}
 
 				
 				case 1610193979:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "dealDamage", 1610193979)) );
+					return new global::haxe.lang.Closure(this, "dealDamage", 1610193979);
 				}
 
 				
@@ -446,49 +446,49 @@ namespace battle.gadget{
 			switch (hash){
 				case 267777842:
 				{
-					return ((double) (this.visualRadius) );
+					return this.visualRadius;
 				}
 
 				
 				case 501518447:
 				{
-					return ((double) (this.damage) );
+					return this.damage;
 				}
 
 				
 				case 513889125:
 				{
-					return ((double) (this.damageRBracket) );
+					return this.damageRBracket;
 				}
 
 				
 				case 991650049:
 				{
-					return ((double) (this.period) );
+					return this.period;
 				}
 
 				
 				case 1198696107:
 				{
-					return ((double) (this.damageLBracket) );
+					return this.damageLBracket;
 				}
 
 				
 				case 1248019663:
 				{
-					return ((double) (this.count) );
+					return this.count;
 				}
 
 				
 				case 1738708923:
 				{
-					return ((double) (this.rangeSq) );
+					return this.rangeSq;
 				}
 
 				
 				case 1462163331:
 				{
-					return ((double) (this.delay) );
+					return this.delay;
 				}
 
 				

@@ -280,7 +280,7 @@ namespace battle.gadget{
 				
 				case 1275922997:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "execute", 1275922997)) );
+					return new global::haxe.lang.Closure(this, "execute", 1275922997);
 				}
 
 				
@@ -298,7 +298,7 @@ namespace battle.gadget{
 				
 				case 1224538146:
 				{
-					return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "isBlocked", 1224538146)) );
+					return new global::haxe.lang.Closure(this, "isBlocked", 1224538146);
 				}
 
 				
@@ -346,37 +346,37 @@ namespace battle.gadget{
 			switch (hash){
 				case 41373636:
 				{
-					return ((double) (this.chainPercent) );
+					return this.chainPercent;
 				}
 
 				
 				case 456265779:
 				{
-					return ((double) (this.chainRadius) );
+					return this.chainRadius;
 				}
 
 				
 				case 501518447:
 				{
-					return ((double) (this.damage) );
+					return this.damage;
 				}
 
 				
 				case 495820754:
 				{
-					return ((double) (this.maxChainCount) );
+					return this.maxChainCount;
 				}
 
 				
 				case 554333639:
 				{
-					return ((double) (this.explosionRadius) );
+					return this.explosionRadius;
 				}
 
 				
 				case 671307694:
 				{
-					return ((double) (this.explosionDelay) );
+					return this.explosionDelay;
 				}
 
 				

@@ -326,7 +326,7 @@ namespace battle.triggers {
 			switch (hash) {
 				case 501518447:
 				{
-					return ((double) (this.damage) );
+					return this.damage;
 				}
 				
 				
@@ -512,7 +512,7 @@ namespace battle.triggers {
 				throw global::haxe.lang.HaxeException.wrap(( (( ("Wrong trigger " + global::haxe.root.Std.@string(tr)) ) + " to remove.") ));
 			}
 			
-			this.triggerActions.remove(((object) (tr) ));
+			this.triggerActions.remove(tr);
 		}
 		
 		

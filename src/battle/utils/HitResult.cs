@@ -136,13 +136,13 @@ namespace battle.utils {
 			switch (hash) {
 				case 22414:
 				{
-					return ((double) (this.dr) );
+					return this.dr;
 				}
 				
 				
 				case 22416:
 				{
-					return ((double) (this.dt) );
+					return this.dt;
 				}
 				
 				

@@ -39,7 +39,7 @@ namespace bb.events
             {
                 return false;
             }
-            else if (!global::haxe.root.Type.enumEq(((object) (this.itemId) ), ((object) (b.itemId) )))
+            else if (!global::haxe.root.Type.enumEq(this.itemId, b.itemId))
             {
                 return false;
             }

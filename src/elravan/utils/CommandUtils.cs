@@ -12,7 +12,7 @@ namespace elravan.utils {
 		public static void executeVoidCommands(global::haxe.root.Array commands, global::haxe.lang.Function callback) {
 			global::haxe.lang.Function[] executeCommand = new global::haxe.lang.Function[]{default(global::haxe.lang.Function)};
 			executeCommand[0] = new global::elravan.utils.CommandUtils_executeVoidCommands_9__Fun(executeCommand, commands, callback);
-			executeCommand[0].__hx_invoke1_o(((double) (0) ), global::haxe.lang.Runtime.undefined);
+			executeCommand[0].__hx_invoke1_o(0, global::haxe.lang.Runtime.undefined);
 		}
 		
 		
@@ -37,12 +37,12 @@ namespace elravan.utils {
 		
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			object error = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((object) (__fn_float1) )) : (__fn_dyn1) );
+			object error = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? __fn_float1 : (__fn_dyn1) );
 			if (( error != null )) {
 				this.callback.__hx_invoke1_o(0.0, error);
 			}
 			else {
-				this.executeCommand[0].__hx_invoke1_o(((double) ((this.index + 1)) ), global::haxe.lang.Runtime.undefined);
+				this.executeCommand[0].__hx_invoke1_o((this.index + 1), global::haxe.lang.Runtime.undefined);
 			}
 			
 			return null;
@@ -74,20 +74,20 @@ namespace elravan.utils {
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
 			// The index arrives either as a plain number or boxed. undefined in the object slot
 			// means the number slot holds it.
-			int index = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn1) ))) );
+			int index = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(__fn_dyn1)) );
 			if ((index >= this.commands.length)) {
-				this.callback.__hx_invoke1_o(((double) (0) ), default(object));
+				this.callback.__hx_invoke1_o(0, default(object));
 				return default(object);
 			}
 			try {
-				((global::haxe.lang.Function) (this.commands[index]) ).__hx_invoke1_o(((double) (0) ), ((global::haxe.lang.Function) (new global::elravan.utils.CommandUtils_executeVoidCommands_16__Fun(((int) (index) ), this.executeCommand, this.callback)) ));
+				((global::haxe.lang.Function) (this.commands[index]) ).__hx_invoke1_o(0, new global::elravan.utils.CommandUtils_executeVoidCommands_16__Fun(index, this.executeCommand, this.callback));
 			}
 			catch (global::System.Exception e) {
 				// Only exceptions thrown synchronously by the command are caught here. callback
 				// receives the error unwrapped from HaxeException, so it sees the thrown value
 				// itself.
 				global::haxe.lang.Exceptions.exception = e;
-				object _g = ( (( ((object) (e) ) is global::haxe.lang.HaxeException )) ? (((global::haxe.lang.HaxeException) (((object) (e) )) ).obj) : (((object) (e) )) );
+				object _g = ( ((e is global::haxe.lang.HaxeException )) ? (((global::haxe.lang.HaxeException) (((object) (e) )) ).obj) : e);
 				this.callback.__hx_invoke1_o(0.0, _g);
 			}
 			

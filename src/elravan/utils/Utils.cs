@@ -53,7 +53,7 @@ namespace elravan.utils {
 					object field1 = _g11[_g2];
 					++_g2;
 					if (global::haxe.root.Reflect.hasField(c, global::haxe.lang.Runtime.toString(field1))) {
-						global::haxe.root.Reflect.setField(c, global::haxe.lang.Runtime.toString(field1), ((object) (((int) (global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(c, global::haxe.lang.Runtime.toString(field1))))) + ((int) (global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(b, global::haxe.lang.Runtime.toString(field1))))) ) ));
+						global::haxe.root.Reflect.setField(c, global::haxe.lang.Runtime.toString(field1), global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(c, global::haxe.lang.Runtime.toString(field1))) + global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(b, global::haxe.lang.Runtime.toString(field1))));
 					}
 					else {
 						global::haxe.root.Reflect.setField(c, global::haxe.lang.Runtime.toString(field1), global::haxe.root.Reflect.field(b, global::haxe.lang.Runtime.toString(field1)));
@@ -110,7 +110,7 @@ namespace elravan.utils {
 			global::haxe.lang.DynamicObject result = default(global::haxe.lang.DynamicObject);
 			// Result fields are keyed by hash: the values array goes in the object slot and the
 			// index goes, as a double, in the numeric slot.
-			result = new global::haxe.lang.DynamicObject(new int[]{1836776262}, new object[]{values}, new int[]{1041537810}, new double[]{((double) (id) )});
+			result = new global::haxe.lang.DynamicObject(new int[]{1836776262}, new object[]{values}, new int[]{1041537810}, new double[]{id});
 			return result;
 		}
 		
@@ -173,27 +173,27 @@ namespace elravan.utils {
 		/// </summary>
 		public static int getNextClosestPoint(global::haxe.root.Array array, int p) {
 			global::haxe.root.Array _this = array;
-			global::haxe.lang.Function f = ( (( global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current != default(global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun) )) ? (global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current) : (global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current = ((global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun) (new global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun()) )) );
+			global::haxe.lang.Function f = ( (( global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current != default(global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun) )) ? (global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current) : (global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun.__hx_current = new global::elravan.utils.MathUtils_getNextClosestPoint_37__Fun()) );
 			_this.sort(f);
 			{
 				int _g = 0;
 				int _g1 = (array.length - 1);
 				while ((_g < _g1)) {
 					int i = _g++;
-					if ((((((int) (global::haxe.lang.Runtime.toInt(array[i])) ) < p)) && ((p <= ((int) (global::haxe.lang.Runtime.toInt(array[(i + 1)])) ))))) {
-						return ((int) (global::haxe.lang.Runtime.toInt(array[(i + 1)])) );
+					if ((((global::haxe.lang.Runtime.toInt(array[i]) < p)) && ((p <= global::haxe.lang.Runtime.toInt(array[(i + 1)]))))) {
+						return global::haxe.lang.Runtime.toInt(array[(i + 1)]);
 					}
 					
 				}
 				
 			}
 			
-			if ((p <= ((int) (global::haxe.lang.Runtime.toInt(array[0])) ))) {
-				return ((int) (global::haxe.lang.Runtime.toInt(array[0])) );
+			if ((p <= global::haxe.lang.Runtime.toInt(array[0]))) {
+				return global::haxe.lang.Runtime.toInt(array[0]);
 			}
 			
-			if ((p >= ((int) (global::haxe.lang.Runtime.toInt(array[(array.length - 1)])) ))) {
-				return ((int) (global::haxe.lang.Runtime.toInt(array[(array.length - 1)])) );
+			if ((p >= global::haxe.lang.Runtime.toInt(array[(array.length - 1)]))) {
+				return global::haxe.lang.Runtime.toInt(array[(array.length - 1)]);
 			}
 			
 			return 0;
@@ -212,9 +212,9 @@ namespace elravan.utils {
 		
 		
 		public override double __hx_invoke2_f(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			int j = ( (( __fn_dyn2 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float2) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn2) ))) );
-			int i = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn1) ))) );
-			return global::haxe.root.Reflect.compare(((object) (i) ), ((object) (j) ));
+			int j = ( (( __fn_dyn2 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float2) )) : (global::haxe.lang.Runtime.toInt(__fn_dyn2)) );
+			int i = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(__fn_dyn1)) );
+			return global::haxe.root.Reflect.compare(i, j);
 		}
 		
 		
@@ -291,7 +291,7 @@ namespace elravan.utils {
 					// Non-integral numbers are rounded to three decimals, with halves going toward
 					// positive infinity. Example: 1.23456 becomes 1.235.
 					double v = ((double) (System.Math.Floor(((double) (((global::haxe.lang.Runtime.toDouble(value) * 1000)) + 0.5) )))/1000 );
-					buf.b.Append(global::haxe.root.Std.@string(((object) (v) )));
+					buf.b.Append(global::haxe.root.Std.@string(v));
 				}
 				
 			}
@@ -323,7 +323,7 @@ namespace elravan.utils {
 				// Sorted ordinally so two objects with the same fields give the same text,
 				// whatever order their fields were added in. The sort is bounded by fields.length
 				// because the backing array can be longer than the array's length.
-				global::System.Array.Sort(((global::System.Array) (fields.__a) ), 0, fields.length, ((global::System.Collections.IComparer) (global::System.StringComparer.Ordinal) ));
+				global::System.Array.Sort(fields.__a, 0, fields.length, global::System.StringComparer.Ordinal);
 				buf.b.Append('{');
 				bool first1 = true;
 				{
@@ -360,7 +360,7 @@ namespace elravan.utils {
 		public static object getPrevOrCurrentValue(object values, object key) {
 			object values1 = values;
 			object key1 = key;
-			global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun comparator = ( (( global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current != default(global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun) )) ? (global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current) : (global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current = ((global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun) (new global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun()) )) );
+			global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun comparator = ( (( global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current != default(global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun) )) ? (global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current) : (global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun.__hx_current = new global::elravan.utils.Utils_getPrevOrCurrentValue_251__Fun()) );
 			return global::elravan.utils.Utils.getNearestValue(values1, key1, comparator);
 		}
 		
@@ -386,27 +386,27 @@ namespace elravan.utils {
 						throw haxe.lang.HaxeException.wrap("Dynamic object has non integer key");
 					}
 					
-					numericKeys.push(((object) (numericKey) ));
+					numericKeys.push(numericKey);
 				}
 				
 			}
 			
-			numericKeys.sort(((global::haxe.lang.Function) (comparator) ));
+			numericKeys.sort(comparator);
 			object numericID = global::haxe.root.Std.parseInt(global::haxe.lang.Runtime.toString(key));
 			if ((numericID == default(object))) {
 				throw haxe.lang.HaxeException.wrap("Key is not integer");
 			}
 			
-			int startID = ((int) (global::haxe.lang.Runtime.toInt(numericKeys[0])) );
+			int startID = global::haxe.lang.Runtime.toInt(numericKeys[0]);
 			{
 				int _g12 = 0;
 				while ((_g12 < numericKeys.length)) {
-					int value = ((int) (global::haxe.lang.Runtime.toInt(numericKeys[_g12])) );
+					int value = global::haxe.lang.Runtime.toInt(numericKeys[_g12]);
 					++_g12;
 					// Every key the comparator ranks at or below numericID replaces startID. After
 					// the ascending sort the last such key is the largest key not above the lookup
 					// key. If none qualifies, startID stays the smallest key.
-					if ((global::haxe.lang.Runtime.toInt(comparator.__hx_invoke2_f(((double) (0) ), ((object) (numericID) ), ((double) (value) ), ((object) (global::haxe.lang.Runtime.undefined) ))) >= 0)) {
+					if ((global::haxe.lang.Runtime.toInt(comparator.__hx_invoke2_f(0, numericID, value, global::haxe.lang.Runtime.undefined)) >= 0)) {
 						startID = value;
 					}
 					
@@ -417,7 +417,7 @@ namespace elravan.utils {
 			// The field is looked up by the decimal form of the chosen number, so it only matches
 			// field names written that way. A name such as "05" parses as 5 but is looked up as
 			// "5".
-			return global::haxe.root.Reflect.field(values, global::haxe.lang.Runtime.toString(((object) (global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("", "") , global::haxe.root.Std.@string(((object) (startID) ))))) ));
+			return global::haxe.root.Reflect.field(values, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("", ""), global::haxe.root.Std.@string(startID))));
 		}
 		
 		
@@ -433,16 +433,16 @@ namespace elravan.utils {
 		
 		
 		public override double __hx_invoke2_f(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			int b = ( (( __fn_dyn2 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float2) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn2) ))) );
-			int a = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(((object) (__fn_dyn1) ))) );
+			int b = ( (( __fn_dyn2 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float2) )) : (global::haxe.lang.Runtime.toInt(__fn_dyn2)) );
+			int a = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (((int) (__fn_float1) )) : (global::haxe.lang.Runtime.toInt(__fn_dyn1)) );
 			if ((a < b)) {
-				return ((double) (-1) );
+				return -1;
 			}
 			else if ((a == b)) {
-				return ((double) (0) );
+				return 0;
 			}
 			else {
-				return ((double) (1) );
+				return 1;
 			}
 		}
 		

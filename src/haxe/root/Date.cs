@@ -82,7 +82,7 @@ namespace haxe.root{
 				
 				default:
 				{
-					throw ((global::System.Exception) (global::haxe.lang.HaxeException.wrap(("Invalid date format : " + s))) );
+					throw global::haxe.lang.HaxeException.wrap(("Invalid date format : " + s));
 				}
 				
 			}
@@ -133,15 +133,15 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)1113806382:
+					case 1113806382:
 					{
 						return this.date;
 					}
 					
 					
-					case (int)946786476:
+					case 946786476:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "toString", 946786476)) );
+						return new global::haxe.lang.Closure(this, "toString", 946786476);
 					}
 					
 					

@@ -85,11 +85,11 @@ namespace haxe.root{
             // A negative n is cast to unsigned, becomes larger than any group count, and ends in
             // the throw below. Calling this before any match also throws. A group that did not
             // take part in the match returns null.
-            if (((this.m != null) && (((long)((ulong)((uint)n)))) < ((long)this.m.Groups.Count))) {
+            if (((this.m != null) && (((long)((ulong)((uint)n)))) < this.m.Groups.Count)) {
                 global::System.Text.RegularExpressions.Group g = this.m.Groups[n];
-                return ((g.Success) ? ((global::System.Text.RegularExpressions.Capture) (g)).Value : null);
+                return ((g.Success) ? g.Value : null);
             }
-            throw ((global::System.Exception) (global::haxe.lang.HaxeException.wrap("EReg::matched")));
+            throw global::haxe.lang.HaxeException.wrap("EReg::matched");
         }
 		
 		
@@ -101,7 +101,7 @@ namespace haxe.root{
 		{
 			int index = this.m.Index;
 			int length = this.m.Length;
-			return ((object) (new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{5393365, 5594516}, new double[]{((double) (length) ), ((double) (index) )})) );
+			return new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{5393365, 5594516}, new double[]{length, index});
 		}
 		
 		
@@ -111,28 +111,28 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)109:
+					case 109:
 					{
 						this.m = ((global::System.Text.RegularExpressions.Match) (value) );
 						return value;
 					}
 					
 					
-					case (int)1821933:
+					case 1821933:
 					{
 						this.isGlobal = global::haxe.lang.Runtime.toBool(value);
 						return value;
 					}
 					
 					
-					case (int)4949376:
+					case 4949376:
 					{
 						this.cur = global::haxe.lang.Runtime.toString(value);
 						return value;
 					}
 					
 					
-					case (int)1723805383:
+					case 1723805383:
 					{
 						this.regex = ((global::System.Text.RegularExpressions.Regex) (value) );
 						return value;
@@ -156,45 +156,45 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)109:
+					case 109:
 					{
 						return this.m;
 					}
 					
 					
-					case (int)1821933:
+					case 1821933:
 					{
 						return this.isGlobal;
 					}
 					
 					
-					case (int)4949376:
+					case 4949376:
 					{
 						return this.cur;
 					}
 					
 					
-					case (int)1723805383:
+					case 1723805383:
 					{
 						return this.regex;
 					}
 					
 					
-					case (int)52644165:
+					case 52644165:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "match", 52644165)) );
+						return new global::haxe.lang.Closure(this, "match", 52644165);
 					}
 					
 					
-					case (int)159136996:
+					case 159136996:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "matched", 159136996)) );
+						return new global::haxe.lang.Closure(this, "matched", 159136996);
 					}
 					
 					
-					case (int)1271070480:
+					case 1271070480:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "matchedPos", 1271070480)) );
+						return new global::haxe.lang.Closure(this, "matchedPos", 1271070480);
 					}
 					
 					
@@ -215,19 +215,19 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)52644165:
+					case 52644165:
 					{
 						return this.match(global::haxe.lang.Runtime.toString(dynargs[0]));
 					}
 					
 					
-					case (int)159136996:
+					case 159136996:
 					{
 						return this.matched(global::haxe.lang.Runtime.toInt(dynargs[0]));
 					}
 					
 					
-					case (int)1271070480:
+					case 1271070480:
 					{
 						return this.matchedPos();
 					}

@@ -26,7 +26,7 @@ namespace haxe.root{
 			__hx_this.usersStorage = storage;
 			__hx_this.adminUrl = new global::haxe.root.AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "url", 5843823, true)));
 			__hx_this.gameUrl = new global::haxe.root.AdminUrl(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)));
-			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( " 000 " + global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)) ), 0.0, ((object) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"new", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{108})) ));
+			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( " 000 " + global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(config, "gameUrl", 158429853, true)) ), 0.0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"new", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{108}));
 		}
 		
 		
@@ -71,7 +71,7 @@ namespace haxe.root{
 			global::haxe.root.GameExecutionContext _gthis = this;
 			if (( this.version != default(string) ))
 			{
-				return ((global::RSG.Promise<object>) (global::RSG.Promise<object>.Resolved(((object) (this.version) ))) );
+				return ((global::RSG.Promise<object>) (global::RSG.Promise<object>.Resolved(this.version)) );
 			}
 			 else 
 			{
@@ -90,8 +90,8 @@ namespace haxe.root{
 			global::haxe.root.GameExecutionContext _gthis = this;
 			if (( this.userRequestBase != default(global::requests.UserRequestBase) ))
 			{
-				global::haxe.Log.trace.__hx_invoke2_o(0.0, ( "EXT " + global::haxe.root.Std.@string(this.userRequestBase) ), 0.0, ((object) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getUserRequestBase", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{46})) ));
-				return ((global::RSG.Promise<object>) (global::RSG.Promise<object>.Resolved(((object) (this.userRequestBase) ))) );
+				global::haxe.Log.trace.__hx_invoke2_o(0.0, ( "EXT " + global::haxe.root.Std.@string(this.userRequestBase) ), 0.0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"getUserRequestBase", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{46}));
+				return ((global::RSG.Promise<object>) (global::RSG.Promise<object>.Resolved(this.userRequestBase)) );
 			}
 			 else 
 			{
@@ -156,14 +156,14 @@ namespace haxe.root{
 		/// </summary>
 		public virtual   global::RSG.Promise<object> executeCommand(global::requests.CommandRequest req, string name, global::haxe.root.Array args)
 		{
-			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( ( ( "Exec " + name ) + ' ' ) + global::haxe.root.Std.@string(args) ), 0.0, ((object) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"executeCommand", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{88})) ));
-			return req.executeCommand(((object) (new global::haxe.lang.DynamicObject(new int[]{1224700491, 1836776262, 1849117379}, new object[]{name, args, false}, new int[]{}, new double[]{})) ));
+			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( ( ( "Exec " + name ) + ' ' ) + global::haxe.root.Std.@string(args) ), 0.0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"executeCommand", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{88}));
+			return req.executeCommand(new global::haxe.lang.DynamicObject(new int[]{1224700491, 1836776262, 1849117379}, new object[]{name, args, false}, new int[]{}, new double[]{}));
 		}
 		
 		
 		public virtual   global::RSG.Promise<object> executeCmdDesc(global::requests.CommandRequest req, object cmd)
 		{
-			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( "Exec " + global::haxe.root.Std.@string(cmd) ), 0.0, ((object) (new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"executeCmdDesc", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{93})) ));
+			global::haxe.Log.trace.__hx_invoke2_o(0.0, ( "Exec " + global::haxe.root.Std.@string(cmd) ), 0.0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"executeCmdDesc", "GameExecutionContext", "cheatapi/GameExecutionContext.hx"}, new int[]{1981972957}, new double[]{93}));
 			return req.executeCommand(cmd);
 		}
 		
@@ -196,42 +196,42 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)1030699552:
+					case 1030699552:
 					{
 						this.adminUrl = ((global::haxe.root.AdminUrl) (value) );
 						return value;
 					}
 					
 					
-					case (int)158429853:
+					case 158429853:
 					{
 						this.gameUrl = ((global::haxe.root.AdminUrl) (value) );
 						return value;
 					}
 					
 					
-					case (int)1204967106:
+					case 1204967106:
 					{
 						this.config = value;
 						return value;
 					}
 					
 					
-					case (int)15507539:
+					case 15507539:
 					{
 						this.usersStorage = ((global::haxe.root.UsersStorage) (value) );
 						return value;
 					}
 					
 					
-					case (int)2096228120:
+					case 2096228120:
 					{
 						this.version = global::haxe.lang.Runtime.toString(value);
 						return value;
 					}
 					
 					
-					case (int)363965045:
+					case 363965045:
 					{
 						this.userRequestBase = ((global::requests.UserRequestBase) (value) );
 						return value;
@@ -255,87 +255,87 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)1030699552:
+					case 1030699552:
 					{
 						return this.adminUrl;
 					}
 					
 					
-					case (int)158429853:
+					case 158429853:
 					{
 						return this.gameUrl;
 					}
 					
 					
-					case (int)1204967106:
+					case 1204967106:
 					{
 						return this.config;
 					}
 					
 					
-					case (int)15507539:
+					case 15507539:
 					{
 						return this.usersStorage;
 					}
 					
 					
-					case (int)2096228120:
+					case 2096228120:
 					{
 						return this.version;
 					}
 					
 					
-					case (int)363965045:
+					case 363965045:
 					{
 						return this.userRequestBase;
 					}
 					
 					
-					case (int)1280535842:
+					case 1280535842:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "getVersion", 1280535842)) );
+						return new global::haxe.lang.Closure(this, "getVersion", 1280535842);
 					}
 					
 					
-					case (int)1215777407:
+					case 1215777407:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "getUserRequestBase", 1215777407)) );
+						return new global::haxe.lang.Closure(this, "getUserRequestBase", 1215777407);
 					}
 					
 					
-					case (int)1614500711:
+					case 1614500711:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "createUser", 1614500711)) );
+						return new global::haxe.lang.Closure(this, "createUser", 1614500711);
 					}
 					
 					
-					case (int)1390749915:
+					case 1390749915:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "updateAuthData", 1390749915)) );
+						return new global::haxe.lang.Closure(this, "updateAuthData", 1390749915);
 					}
 					
 					
-					case (int)1382334843:
+					case 1382334843:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "initUser", 1382334843)) );
+						return new global::haxe.lang.Closure(this, "initUser", 1382334843);
 					}
 					
 					
-					case (int)507015062:
+					case 507015062:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "executeCommand", 507015062)) );
+						return new global::haxe.lang.Closure(this, "executeCommand", 507015062);
 					}
 					
 					
-					case (int)131058742:
+					case 131058742:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "executeCmdDesc", 131058742)) );
+						return new global::haxe.lang.Closure(this, "executeCmdDesc", 131058742);
 					}
 					
 					
-					case (int)1838215222:
+					case 1838215222:
 					{
-						return ((global::haxe.lang.Function) (new global::haxe.lang.Closure(this, "getAdminRequest", 1838215222)) );
+						return new global::haxe.lang.Closure(this, "getAdminRequest", 1838215222);
 					}
 					
 					
@@ -370,49 +370,49 @@ namespace haxe.root{
 			{
 				switch (hash)
 				{
-					case (int)1280535842:
+					case 1280535842:
 					{
 						return this.getVersion();
 					}
 					
 					
-					case (int)1215777407:
+					case 1215777407:
 					{
 						return this.getUserRequestBase();
 					}
 					
 					
-					case (int)1614500711:
+					case 1614500711:
 					{
 						return this.createUser();
 					}
 					
 					
-					case (int)1390749915:
+					case 1390749915:
 					{
 						return this.updateAuthData();
 					}
 					
 					
-					case (int)1382334843:
+					case 1382334843:
 					{
 						return this.initUser(global::haxe.lang.Runtime.toString(dynargs[0]));
 					}
 					
 					
-					case (int)507015062:
+					case 507015062:
 					{
 						return this.executeCommand(((global::requests.CommandRequest) (dynargs[0]) ), global::haxe.lang.Runtime.toString(dynargs[1]), ((global::haxe.root.Array) (dynargs[2]) ));
 					}
 					
 					
-					case (int)131058742:
+					case 131058742:
 					{
 						return this.executeCmdDesc(((global::requests.CommandRequest) (dynargs[0]) ), dynargs[1]);
 					}
 					
 					
-					case (int)1838215222:
+					case 1838215222:
 					{
 						return this.getAdminRequest(global::haxe.lang.Runtime.toString(dynargs[0]));
 					}

@@ -49,9 +49,9 @@ namespace haxe.root {
 			int weightSum = default(int);
 			weightSum = 0;
 			{
-				object _g_iterator = global::haxe.lang.Runtime.callField(items, "iterator", 328878574, (object[]) null);
-				while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(_g_iterator, "hasNext", 407283053, (object[]) null))) {
-					weightSum += ((int) (getWeightFunc.__hx_invoke1_f(((double) (0) ), global::haxe.lang.Runtime.callField(_g_iterator, "next", 1224901875, (object[]) null))) );
+				object _g_iterator = global::haxe.lang.Runtime.callField(items, "iterator", 328878574, null);
+				while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(_g_iterator, "hasNext", 407283053, null))) {
+					weightSum += ((int) (getWeightFunc.__hx_invoke1_f(0, global::haxe.lang.Runtime.callField(_g_iterator, "next", 1224901875, null))) );
 				}
 				
 			}
@@ -62,9 +62,9 @@ namespace haxe.root {
 			int targetWeight = ((int) ((this.random() * weightSum)) );
 			int currentWeight = 0;
 			{
-				object _g_iterator1 = global::haxe.lang.Runtime.callField(items, "iterator", 328878574, (object[]) null);
-				while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(_g_iterator1, "hasNext", 407283053, (object[]) null))) {
-					object item = global::haxe.lang.Runtime.callField(_g_iterator1, "next", 1224901875, (object[]) null);
+				object _g_iterator1 = global::haxe.lang.Runtime.callField(items, "iterator", 328878574, null);
+				while (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.callField(_g_iterator1, "hasNext", 407283053, null))) {
+					object item = global::haxe.lang.Runtime.callField(_g_iterator1, "next", 1224901875, null);
 					// The strict > lets an item whose running total equals the target still be
 					// taken, so a zero-weight item is passed over when a later item follows it. If
 					// every weight is zero the target is 0 and the last item is returned.
@@ -73,7 +73,7 @@ namespace haxe.root {
 					}
 					
 					result = item;
-					currentWeight += ((int) (getWeightFunc.__hx_invoke1_f(((double) (0) ), item)) );
+					currentWeight += ((int) (getWeightFunc.__hx_invoke1_f(0, item)) );
 				}
 				
 			}
@@ -131,7 +131,7 @@ namespace haxe.root {
 			switch (hash) {
 				case 1133881658:
 				{
-					return this.weightedRandom(((object) (dynargs[0]) ), ((global::haxe.lang.Function) (dynargs[1]) ));
+					return this.weightedRandom(dynargs[0], ((global::haxe.lang.Function) (dynargs[1]) ));
 				}
 				
 				

@@ -103,7 +103,7 @@ namespace haxe.root
 				case 98:
 				{
 					#line 32 "C:\\HaxeToolkit\\haxe/std/cs/_std/StringBuf.hx"
-					return ((global::System.Text.StringBuilder) (this.b) );
+					return this.b;
 				}
 				
 				
@@ -196,7 +196,7 @@ namespace haxe.root
 				buf.Append(global::haxe.root.Std.@string(s));
 				
 				#line 38 "C:\\HaxeToolkit\\haxe/std/cs/_std/StringTools.hx"
-				return ((global::System.Text.StringBuilder) (buf) ).ToString();
+				return buf.ToString();
 			}
 		}
 		

@@ -57,7 +57,7 @@ namespace haxe.root{
 		{
 			// There are 10,000,000 ticks per second, so the result is seconds since 1970 with a
 			// fractional part.
-			return ((double) (DateTime.UtcNow.Ticks - global::haxe.root.Sys.epochTicks) ) / 10000000.0;
+			return (DateTime.UtcNow.Ticks - global::haxe.root.Sys.epochTicks) / 10000000.0;
 		}
 		
 	}

@@ -197,7 +197,7 @@ namespace haxe.root{
 				{
 					case 1151917883:
 					{
-						this.storage = ((double) (value) );
+						this.storage = value;
 						return value;
 					}
 					
@@ -232,7 +232,7 @@ namespace haxe.root{
 					
 					case 1151917883:
 					{
-						this.storage = ((object) (value) );
+						this.storage = value;
 						return value;
 					}
 					
@@ -466,7 +466,7 @@ namespace haxe.root{
 					
 					case 1973091444:
 					{
-						this.addCommandData(global::haxe.lang.Runtime.toString(dynargs[0]), ((object) (dynargs[1]) ));
+						this.addCommandData(global::haxe.lang.Runtime.toString(dynargs[0]), dynargs[1]);
 						break;
 					}
 					
@@ -487,7 +487,7 @@ namespace haxe.root{
 					
 					case 132617964:
 					{
-						this.setData(((object) (dynargs[0]) ));
+						this.setData(dynargs[0]);
 						break;
 					}
 					

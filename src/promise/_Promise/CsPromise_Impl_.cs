@@ -6,10 +6,10 @@ namespace promise._Promise {
 		/// the message.
 		/// </summary>
 		public static RSG.Promise<object> _catchError<T>(RSG.Promise<T> this1, object fn) {
-			return ((RSG.Promise<object>) ((object) (this1.Catch((System.Action<System.Exception>) (ex => {
+			return ((RSG.Promise<object>) ((object) (this1.Catch(ex => {
 				string str = ex.ToString();
 				((global::haxe.lang.Function) (fn) ).__hx_invokeDynamic(new object[]{str});
-			}))) ));
+			})) ));
 		}
 		
 		
@@ -18,10 +18,10 @@ namespace promise._Promise {
 		/// including null, resolves at once with that value.
 		/// </summary>
 		public static RSG.Promise<object> ___then<T>(RSG.Promise<T> this1, object fn) {
-			return ((RSG.Promise<object>) ((object) (this1.Then<object>((System.Func<T, RSG.IPromise<object>>) ((obj) => {
+			return ((RSG.Promise<object>) ((object) (this1.Then<object>((obj) => {
 				object fnResult = ((global::haxe.lang.Function) (fn) ).__hx_invokeDynamic(new object[]{obj});
 				return fnResult as RSG.IPromise<object> ?? Promise<object>.Resolved(fnResult);
-			}))) ));
+			})) ));
 		}
 	   
 	}

@@ -106,7 +106,7 @@ namespace slapi.data
 			object rawCanOpenLaundryItem = Runtime.getField(value, "canOpenLaundryItem", 97448886, true);
 			// A present flag keeps its value even when it is false. Only an absent field makes it
 			// null, so false and "unset" stay distinct.
-			_canOpenLaundryItem = rawCanOpenLaundryItem != null ? (bool?)Runtime.toBool(rawCanOpenLaundryItem) : null;
+			_canOpenLaundryItem = rawCanOpenLaundryItem != null ? Runtime.toBool(rawCanOpenLaundryItem) : null;
 
 			object rawCertainResearchesLevels = Runtime.getField(value, "certainResearchesLevels", 1158620698, true);
 			// An empty source map becomes an empty dictionary, not null. That leaves the condition
@@ -114,24 +114,24 @@ namespace slapi.data
 			_certainResearchesLevels = rawCertainResearchesLevels != null ? DictionaryTools.toNative<ResearchDefId, int>(RestrictionDef_certainResearchesLevels__DictionaryHelper.instance, rawCertainResearchesLevels, new Dictionary<ResearchDefId, int>()) : null;
 
 			object rawClearObstacles = Runtime.getField(value, "clearObstacles", 1160540151, true);
-			_clearObstacles = rawClearObstacles != null ? (int?)Runtime.toInt(rawClearObstacles) : null;
+			_clearObstacles = rawClearObstacles != null ? Runtime.toInt(rawClearObstacles) : null;
 
 			object rawConsumables = Runtime.getField(value, "consumables", 1021241968, true);
 			_consumables = rawConsumables != null ? DictionaryTools.toNative<ConsumableDefId, int>(RestrictionDef_consumables__DictionaryHelper.instance, rawConsumables, new Dictionary<ConsumableDefId, int>()) : null;
 
 			object rawCurrentTime = Runtime.getField(value, "currentTime", 93234406, true);
-			_currentTime = rawCurrentTime != null ? (Period?)new Period(rawCurrentTime) : null;
+			_currentTime = rawCurrentTime != null ? new Period(rawCurrentTime) : null;
 
 			// The identifier is read as a string and wrapped. A null string leaves the location
 			// unset, so the wrapper is never built from null.
 			string rawDefenceLocation = Runtime.toString(Runtime.getField(value, "defenceLocation", 1887016421, true));
-			_defenceLocation = rawDefenceLocation != null ? (LocationDefId?)new LocationDefId(rawDefenceLocation) : null;
+			_defenceLocation = rawDefenceLocation != null ? new LocationDefId(rawDefenceLocation) : null;
 
 			object rawHero = Runtime.getField(value, "hero", 1158363130, true);
 			_hero = rawHero != null ? new HeroRestrictionData(rawHero) : null;
 
 			object rawHeroAbilitiesUpgradeCount = Runtime.getField(value, "heroAbilitiesUpgradeCount", 1533661409, true);
-			_heroAbilitiesUpgradeCount = rawHeroAbilitiesUpgradeCount != null ? (int?)Runtime.toInt(rawHeroAbilitiesUpgradeCount) : null;
+			_heroAbilitiesUpgradeCount = rawHeroAbilitiesUpgradeCount != null ? Runtime.toInt(rawHeroAbilitiesUpgradeCount) : null;
 
 			object rawItemsLimit = Runtime.getField(value, "itemsLimit", 1018323739, true);
 			_itemsLimit = rawItemsLimit != null ? DictionaryTools.toNative<ItemDefId, int>(RestrictionDef_itemsLimit__DictionaryHelper.instance, rawItemsLimit, new Dictionary<ItemDefId, int>()) : null;
@@ -143,7 +143,7 @@ namespace slapi.data
 			_itemsState = rawItemsState != null ? DictionaryTools.toNative<ItemDefId, ItemStateType>(RestrictionDef_itemsState__DictionaryHelper.instance, rawItemsState, new Dictionary<ItemDefId, ItemStateType>()) : null;
 
 			object rawLaundryRerollsCount = Runtime.getField(value, "laundryRerollsCount", 1758483849, true);
-			_laundryRerollsCount = rawLaundryRerollsCount != null ? (int?)Runtime.toInt(rawLaundryRerollsCount) : null;
+			_laundryRerollsCount = rawLaundryRerollsCount != null ? Runtime.toInt(rawLaundryRerollsCount) : null;
 
 			object rawLevelCap = Runtime.getField(value, "levelCap", 644571374, true);
 			_levelCap = rawLevelCap != null ? DictionaryTools.toNative<ItemDefId, Level>(RestrictionDef_levelCap__DictionaryHelper.instance, rawLevelCap, new Dictionary<ItemDefId, Level>()) : null;
@@ -176,43 +176,43 @@ namespace slapi.data
 			_periodicEvent = rawPeriodicEvent != null ? DictionaryTools.toNative<slapi.data.periodicEvents.PeriodicEventId, bool>(RestrictionDef_periodicEvent__DictionaryHelper.instance, rawPeriodicEvent, new Dictionary<slapi.data.periodicEvents.PeriodicEventId, bool>()) : null;
 
 			object rawPlayedBattles = Runtime.getField(value, "playedBattles", 570845480, true);
-			_playedBattles = rawPlayedBattles != null ? (int?)Runtime.toInt(rawPlayedBattles) : null;
+			_playedBattles = rawPlayedBattles != null ? Runtime.toInt(rawPlayedBattles) : null;
 
 			object rawPlayerLevel = Runtime.getField(value, "playerLevel", 2034350691, true);
 			// Level and Reputation are stored in the structure as plain ints and are wrapped on
 			// read. toStructure unwraps them with .Value.Value so the round trip writes the same
 			// int.
-			_playerLevel = rawPlayerLevel != null ? (Level?)new Level(Runtime.toInt(rawPlayerLevel)) : null;
+			_playerLevel = rawPlayerLevel != null ? new Level(Runtime.toInt(rawPlayerLevel)) : null;
 
 			object rawPlayerRating = Runtime.getField(value, "playerRating", 930861662, true);
-			_playerRating = rawPlayerRating != null ? (int?)Runtime.toInt(rawPlayerRating) : null;
+			_playerRating = rawPlayerRating != null ? Runtime.toInt(rawPlayerRating) : null;
 
 			object rawRegistrationDate = Runtime.getField(value, "registrationDate", 1156065479, true);
-			_registrationDate = rawRegistrationDate != null ? (Period?)new Period(rawRegistrationDate) : null;
+			_registrationDate = rawRegistrationDate != null ? new Period(rawRegistrationDate) : null;
 
 			object rawRenamesCount = Runtime.getField(value, "renamesCount", 1199903066, true);
-			_renamesCount = rawRenamesCount != null ? (int?)Runtime.toInt(rawRenamesCount) : null;
+			_renamesCount = rawRenamesCount != null ? Runtime.toInt(rawRenamesCount) : null;
 
 			object rawReputation = Runtime.getField(value, "reputation", 1779036217, true);
-			_reputation = rawReputation != null ? (slapi.data.player.Reputation?)new slapi.data.player.Reputation(Runtime.toInt(rawReputation)) : null;
+			_reputation = rawReputation != null ? new slapi.data.player.Reputation(Runtime.toInt(rawReputation)) : null;
 
 			object rawResearchLevels = Runtime.getField(value, "researchLevels", 1052111914, true);
 			_researchLevels = rawResearchLevels != null ? DictionaryTools.toNative<ResearchType, int>(RestrictionDef_researchLevels__DictionaryHelper.instance, rawResearchLevels, new Dictionary<ResearchType, int>()) : null;
 
 			object rawSessionStartedWithin = Runtime.getField(value, "sessionStartedWithin", 1400782422, true);
-			_sessionStartedWithin = rawSessionStartedWithin != null ? (Period?)new Period(rawSessionStartedWithin) : null;
+			_sessionStartedWithin = rawSessionStartedWithin != null ? new Period(rawSessionStartedWithin) : null;
 
 			object rawSignedContracts = Runtime.getField(value, "signedContracts", 829350821, true);
-			_signedContracts = rawSignedContracts != null ? (int?)Runtime.toInt(rawSignedContracts) : null;
+			_signedContracts = rawSignedContracts != null ? Runtime.toInt(rawSignedContracts) : null;
 
 			object rawSquad = Runtime.getField(value, "squad", 35581626, true);
 			_squad = rawSquad != null ? new SquadRestrictionDef(rawSquad) : null;
 
 			object rawSquadsFull = Runtime.getField(value, "squadsFull", 1159084712, true);
-			_squadsFull = rawSquadsFull != null ? (bool?)Runtime.toBool(rawSquadsFull) : null;
+			_squadsFull = rawSquadsFull != null ? Runtime.toBool(rawSquadsFull) : null;
 
 			object rawSquadsRefills = Runtime.getField(value, "squadsRefills", 1766907012, true);
-			_squadsRefills = rawSquadsRefills != null ? (int?)Runtime.toInt(rawSquadsRefills) : null;
+			_squadsRefills = rawSquadsRefills != null ? Runtime.toInt(rawSquadsRefills) : null;
 
 			object rawTabBufDuration = Runtime.getField(value, "tabBufDuration", 1704025426, true);
 			_tabBufDuration = rawTabBufDuration != null ? new TabBufDurationRestrictionData(rawTabBufDuration) : null;
@@ -220,13 +220,13 @@ namespace slapi.data
 			// Like defenceLocation, the tutorial id is read as a string, and only a non-null
 			// string is wrapped.
 			string rawTutorialAdvanced = Runtime.toString(Runtime.getField(value, "tutorialAdvanced", 1602782048, true));
-			_tutorialAdvanced = rawTutorialAdvanced != null ? (TutorialId?)new TutorialId(rawTutorialAdvanced) : null;
+			_tutorialAdvanced = rawTutorialAdvanced != null ? new TutorialId(rawTutorialAdvanced) : null;
 
 			object rawTutorialStage = Runtime.getField(value, "tutorialStage", 1499459136, true);
 			_tutorialStage = rawTutorialStage != null ? DictionaryTools.toNative<TutorialId, int>(RestrictionDef_tutorialStage__DictionaryHelper.instance, rawTutorialStage, new Dictionary<TutorialId, int>()) : null;
 
 			object rawUnitGroupsCount = Runtime.getField(value, "unitGroupsCount", 666760119, true);
-			_unitGroupsCount = rawUnitGroupsCount != null ? (int?)Runtime.toInt(rawUnitGroupsCount) : null;
+			_unitGroupsCount = rawUnitGroupsCount != null ? Runtime.toInt(rawUnitGroupsCount) : null;
 		}
 
 		/// <summary>
@@ -322,7 +322,7 @@ namespace slapi.data
 			// as false.
 			if (_canOpenLaundryItem.HasValue)
 			{
-				Runtime.setField(result, "canOpenLaundryItem", 97448886, (object)_canOpenLaundryItem.Value);
+				Runtime.setField(result, "canOpenLaundryItem", 97448886, _canOpenLaundryItem.Value);
 			}
 			// The check is for null, not for being empty. An empty dictionary is still written,
 			// and it reads back as a set condition with no entries.
@@ -334,7 +334,7 @@ namespace slapi.data
 			}
 			if (_clearObstacles.HasValue)
 			{
-				Runtime.setField(result, "clearObstacles", 1160540151, (object)_clearObstacles.Value);
+				Runtime.setField(result, "clearObstacles", 1160540151, _clearObstacles.Value);
 			}
 			if (_consumables != null)
 			{
@@ -352,7 +352,7 @@ namespace slapi.data
 			{
 				// Only the inner string of the id is written. The constructor above wraps that
 				// string again when it reads it.
-				Runtime.setField(result, "defenceLocation", 1887016421, (object)_defenceLocation.Value.Value);
+				Runtime.setField(result, "defenceLocation", 1887016421, _defenceLocation.Value.Value);
 			}
 			if (_hero != null)
 			{
@@ -360,7 +360,7 @@ namespace slapi.data
 			}
 			if (_heroAbilitiesUpgradeCount.HasValue)
 			{
-				Runtime.setField(result, "heroAbilitiesUpgradeCount", 1533661409, (object)_heroAbilitiesUpgradeCount.Value);
+				Runtime.setField(result, "heroAbilitiesUpgradeCount", 1533661409, _heroAbilitiesUpgradeCount.Value);
 			}
 			if (_itemsLimit != null)
 			{
@@ -376,7 +376,7 @@ namespace slapi.data
 			}
 			if (_laundryRerollsCount.HasValue)
 			{
-				Runtime.setField(result, "laundryRerollsCount", 1758483849, (object)_laundryRerollsCount.Value);
+				Runtime.setField(result, "laundryRerollsCount", 1758483849, _laundryRerollsCount.Value);
 			}
 			if (_levelCap != null)
 			{
@@ -397,9 +397,9 @@ namespace slapi.data
 				// the order 2, 1, 0, and the result keeps the original order.
 				while (index-- > 0)
 				{
-					cells.__set(index, (object)_openedCells[index].Value);
+					cells.__set(index, _openedCells[index].Value);
 				}
-				Runtime.setField(result, "openedCells", 143004968, (object)cells);
+				Runtime.setField(result, "openedCells", 143004968, cells);
 			}
 			if (_openedCellsCount != null)
 			{
@@ -411,17 +411,17 @@ namespace slapi.data
 			}
 			if (_playedBattles.HasValue)
 			{
-				Runtime.setField(result, "playedBattles", 570845480, (object)_playedBattles.Value);
+				Runtime.setField(result, "playedBattles", 570845480, _playedBattles.Value);
 			}
 			if (_playerLevel.HasValue)
 			{
 				// Writes the raw int inside Level, matching the int the constructor reads for
 				// playerLevel.
-				Runtime.setField(result, "playerLevel", 2034350691, (object)_playerLevel.Value.Value);
+				Runtime.setField(result, "playerLevel", 2034350691, _playerLevel.Value.Value);
 			}
 			if (_playerRating.HasValue)
 			{
-				Runtime.setField(result, "playerRating", 930861662, (object)_playerRating.Value);
+				Runtime.setField(result, "playerRating", 930861662, _playerRating.Value);
 			}
 			if (_registrationDate.HasValue)
 			{
@@ -432,13 +432,13 @@ namespace slapi.data
 			}
 			if (_renamesCount.HasValue)
 			{
-				Runtime.setField(result, "renamesCount", 1199903066, (object)_renamesCount.Value);
+				Runtime.setField(result, "renamesCount", 1199903066, _renamesCount.Value);
 			}
 			if (_reputation.HasValue)
 			{
 				// Reputation is written as its raw int, which is what the constructor wraps on
 				// read.
-				Runtime.setField(result, "reputation", 1779036217, (object)_reputation.Value.Value);
+				Runtime.setField(result, "reputation", 1779036217, _reputation.Value.Value);
 			}
 			if (_researchLevels != null)
 			{
@@ -453,7 +453,7 @@ namespace slapi.data
 			}
 			if (_signedContracts.HasValue)
 			{
-				Runtime.setField(result, "signedContracts", 829350821, (object)_signedContracts.Value);
+				Runtime.setField(result, "signedContracts", 829350821, _signedContracts.Value);
 			}
 			if (_squad != null)
 			{
@@ -461,11 +461,11 @@ namespace slapi.data
 			}
 			if (_squadsFull.HasValue)
 			{
-				Runtime.setField(result, "squadsFull", 1159084712, (object)_squadsFull.Value);
+				Runtime.setField(result, "squadsFull", 1159084712, _squadsFull.Value);
 			}
 			if (_squadsRefills.HasValue)
 			{
-				Runtime.setField(result, "squadsRefills", 1766907012, (object)_squadsRefills.Value);
+				Runtime.setField(result, "squadsRefills", 1766907012, _squadsRefills.Value);
 			}
 			if (_tabBufDuration != null)
 			{
@@ -475,7 +475,7 @@ namespace slapi.data
 			{
 				// Writes the inner string of the tutorial id, so the read step that wraps a string
 				// can rebuild it.
-				Runtime.setField(result, "tutorialAdvanced", 1602782048, (object)_tutorialAdvanced.Value.Value);
+				Runtime.setField(result, "tutorialAdvanced", 1602782048, _tutorialAdvanced.Value.Value);
 			}
 			if (_tutorialStage != null)
 			{
@@ -483,7 +483,7 @@ namespace slapi.data
 			}
 			if (_unitGroupsCount.HasValue)
 			{
-				Runtime.setField(result, "unitGroupsCount", 666760119, (object)_unitGroupsCount.Value);
+				Runtime.setField(result, "unitGroupsCount", 666760119, _unitGroupsCount.Value);
 			}
 			return result;
 		}

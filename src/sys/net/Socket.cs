@@ -25,7 +25,7 @@ namespace sys.net{
 			__hx_this.sock = default(global::System.Net.Sockets.Socket);
 			// IPv4 only, because InterNetwork will not take IPv6 addresses. The socket is
 			// blocking, so reads and writes wait unless setTimeout limits them.
-			__hx_this.sock = new global::System.Net.Sockets.Socket(((global::System.Net.Sockets.AddressFamily) (global::System.Net.Sockets.AddressFamily.InterNetwork) ), ((global::System.Net.Sockets.SocketType) (global::System.Net.Sockets.SocketType.Stream) ), ((global::System.Net.Sockets.ProtocolType) (global::System.Net.Sockets.ProtocolType.Tcp) ));
+			__hx_this.sock = new global::System.Net.Sockets.Socket(global::System.Net.Sockets.AddressFamily.InterNetwork, global::System.Net.Sockets.SocketType.Stream, global::System.Net.Sockets.ProtocolType.Tcp);
 			__hx_this.sock.Blocking = true;
 		}
 		
@@ -61,8 +61,8 @@ namespace sys.net{
 				if (this.sock.Connected)
 				{
 					// Output and input each get their own NetworkStream over the same socket.
-					this.output = new global::cs.io.NativeOutput(((global::System.IO.Stream) (new global::System.Net.Sockets.NetworkStream(this.sock)) ));
-					this.input = new global::cs.io.NativeInput(((global::System.IO.Stream) (new global::System.Net.Sockets.NetworkStream(this.sock)) ));
+					this.output = new global::cs.io.NativeOutput(new global::System.Net.Sockets.NetworkStream(this.sock));
+					this.input = new global::cs.io.NativeInput(new global::System.Net.Sockets.NetworkStream(this.sock));
 				}
 				else
 				{

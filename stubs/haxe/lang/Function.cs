@@ -18,7 +18,7 @@ namespace haxe.lang {
 		}
 
 		public virtual object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			return this.__hx_type == 1 ? (object) this.__hx_invoke1_f(__fn_float1, __fn_dyn1) : this.missing();
+			return this.__hx_type == 1 ? this.__hx_invoke1_f(__fn_float1, __fn_dyn1) : this.missing();
 		}
 
 		public virtual double __hx_invoke1_f(double __fn_float1, object __fn_dyn1) {
@@ -26,7 +26,7 @@ namespace haxe.lang {
 		}
 
 		public virtual object __hx_invoke2_o(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
-			return this.__hx_type == 1 ? (object) this.__hx_invoke2_f(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2) : this.missing();
+			return this.__hx_type == 1 ? this.__hx_invoke2_f(__fn_float1, __fn_dyn1, __fn_float2, __fn_dyn2) : this.missing();
 		}
 
 		public virtual double __hx_invoke2_f(double __fn_float1, object __fn_dyn1, double __fn_float2, object __fn_dyn2) {
@@ -93,7 +93,7 @@ namespace haxe.lang {
 		}
 
 		static object arg(double number, object dyn) {
-			return dyn == global::haxe.lang.Runtime.undefined ? (object) number : dyn;
+			return dyn == global::haxe.lang.Runtime.undefined ? number : dyn;
 		}
 	}
 }

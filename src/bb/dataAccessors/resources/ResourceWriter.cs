@@ -147,7 +147,7 @@ namespace bb.dataAccessors.resources {
 		
 		public virtual object getResourceLimit(string resId) {
 			object limit = global::haxe.root.Reflect.field(global::haxe.root.Reflect.field(this.defs.get_resourcesDef(), "limits"), resId);
-			return ( (( limit == null )) ? (null) : ((object) (global::haxe.lang.Runtime.toInt(limit))) );
+			return ( (( limit == null )) ? (null) : global::haxe.lang.Runtime.toInt(limit));
 		}
 		
 		
@@ -156,7 +156,7 @@ namespace bb.dataAccessors.resources {
 		/// </summary>
 		public virtual object getRemainingCapacity(string resId) {
 			object limit = this.getResourceLimit(resId);
-			return ( (( limit == null )) ? (null) : ((object) (( global::haxe.lang.Runtime.toInt(limit) - global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(global::haxe.root.Reflect.field(global::haxe.root.Reflect.field(this.storage.data, "player"), "resources"), resId)) ))) );
+			return ( (( limit == null )) ? (null) : (global::haxe.lang.Runtime.toInt(limit) - global::haxe.lang.Runtime.toInt(global::haxe.root.Reflect.field(global::haxe.root.Reflect.field(global::haxe.root.Reflect.field(this.storage.data, "player"), "resources"), resId))));
 		}
 		
 		

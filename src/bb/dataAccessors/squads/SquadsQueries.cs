@@ -34,7 +34,7 @@ namespace bb.dataAccessors.squads {
 			unchecked {
 				// Integer capacity is the squad level's capacity divided by the unit's required
 				// space, truncated toward zero. For example, capacity 10 and space 3 give 3 units.
-				return (int) (((double) ((int) (global::haxe.lang.Runtime.getField_f(squadLevelDef, "capacity", 1136329018, true)))) / ((double) ((int) (global::haxe.lang.Runtime.getField_f(creationData, "requiredSpace", 975901415, true)))));
+				return (int) ((int) (global::haxe.lang.Runtime.getField_f(squadLevelDef, "capacity", 1136329018, true)) / ((double) ((int) (global::haxe.lang.Runtime.getField_f(creationData, "requiredSpace", 975901415, true)))));
 			}
 		}
 		
@@ -51,7 +51,7 @@ namespace bb.dataAccessors.squads {
 				
 				// The new id is the current squad count plus one, so three squads give "4". It
 				// stays distinct only while the existing ids are exactly 1..n.
-				return global::data._Ids.SquadId_Impl_._new(global::haxe.root.Std.@string((object) (global::haxe.root.Reflect.fields(squads).length + 1)));
+				return global::data._Ids.SquadId_Impl_._new(global::haxe.root.Std.@string(global::haxe.root.Reflect.fields(squads).length + 1));
 			}
 		}
 		
@@ -119,8 +119,8 @@ namespace bb.dataAccessors.squads {
 				// location and then by item id as a string key. Any missing link throws.
 				object itemsSquadMap = (map != null) ? global::haxe.root.Reflect.@field(map, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "location", 1699114549, true))) : null;
 				object itemsSquad = (itemsSquadMap != null) ? global::haxe.lang.Runtime.getField(itemsSquadMap, "items", 1108126720, true) : null;
-				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string((object) ((int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "id", 23515, true))))) : null;
-				object level = (item != null) ? (object) (global::haxe.lang.Runtime.getField_f(item, "level", 1919096196, true)) : null;
+				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string((int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "id", 23515, true)))) : null;
+				object level = (item != null) ? global::haxe.lang.Runtime.getField_f(item, "level", 1919096196, true) : null;
 				if (level == null) {
 					throw global::haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/squads/SquadsQueries.hx:87: characters 36-124)");
 				}
@@ -235,7 +235,7 @@ namespace bb.dataAccessors.squads {
 				object map = global::haxe.lang.Runtime.getField(this.dataStorage.data, "maps", 1213611607, true);
 				object itemsSquadMap = (map != null) ? global::haxe.root.Reflect.@field(map, global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "location", 1699114549, true))) : null;
 				object itemsSquad = (itemsSquadMap != null) ? global::haxe.lang.Runtime.getField(itemsSquadMap, "items", 1108126720, true) : null;
-				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string((object) ((int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "id", 23515, true))))) : null;
+				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string((int) (global::haxe.lang.Runtime.getField_f(global::haxe.lang.Runtime.getField(squad, "linkedItem", 1078637708, true), "id", 23515, true)))) : null;
 				object def;
 				// Unlike getSquadLevel, which checks the item's level, this throws as soon as the
 				// linked item itself is missing.
@@ -307,7 +307,7 @@ namespace bb.dataAccessors.squads {
 				object map = global::haxe.lang.Runtime.getField(this.dataStorage.data, "maps", 1213611607, true);
 				object itemsSquadMap = (map != null) ? global::haxe.root.Reflect.@field(map, location) : null;
 				object itemsSquad = (itemsSquadMap != null) ? global::haxe.lang.Runtime.getField(itemsSquadMap, "items", 1108126720, true) : null;
-				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string((object) id)) : null;
+				object item = (itemsSquad != null) ? global::haxe.root.Reflect.@field(itemsSquad, global::haxe.root.Std.@string(id)) : null;
 				object state = (item != null) ? global::haxe.lang.Runtime.getField(item, "state", 67859985, true) : null;
 				// Throws when the map, the item or its state is missing, so callers never receive
 				// a null state type.
@@ -541,19 +541,19 @@ namespace bb.dataAccessors.squads {
 					
 					case 110373425:
 					{
-						return ((object) (this.dataStorage) );
+						return this.dataStorage;
 					}
 					
 					
 					case 1114002190:
 					{
-						return ((object) (this.defs) );
+						return this.defs;
 					}
 					
 					
 					case 1387911441:
 					{
-						return ((object) (this.resourceExchange) );
+						return this.resourceExchange;
 					}
 					
 					

@@ -100,7 +100,7 @@ namespace bb.modules.map
 			// Cost is charged before placement and item id are resolved, so an unknown location
 			// type or a failing getPlacement after this line throws with resources already spent,
 			// unless the caller rolls the command back.
-			this.resourcesWriter.spendResources(Runtime.getField(buildData1, "cost", 1103412813, true), ((object) (spendReal)), startTransactionEvent);
+			this.resourcesWriter.spendResources(Runtime.getField(buildData1, "cost", 1103412813, true), spendReal, startTransactionEvent);
 			object placement = this.mapsQueries.getPlacement(type, itemDef, x, y);
 			MapQueries mapQueries = ((MapQueries) Reflect.field(this.mapsQueries.maps.queries, type));
 			if (mapQueries == null)

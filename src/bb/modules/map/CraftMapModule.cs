@@ -309,7 +309,7 @@ namespace bb.modules.map {
                 throw haxe.lang.HaxeException.wrap("Value is null! (at src/bb/dataAccessors/map/MapQueries.hx:107: characters 16-41)");
             }
             
-            double nextCheckTime = ((double) (0) );
+            double nextCheckTime = 0;
             int id = 0;
             global::haxe.root.Array itemKeys = global::haxe.root.@_DynamicObject.DynamicObject_Impl_.orderedKeys(items);
             while (( id < itemKeys.length )) {
@@ -712,28 +712,28 @@ namespace bb.modules.map {
             switch (hash) {
                 case 1751551198:
                 {
-                    this.startCraft(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]), ((int) (global::haxe.lang.Runtime.toInt(dynargs[2])) ), global::haxe.lang.Runtime.toBool(dynargs[3]));
+                    this.startCraft(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]), global::haxe.lang.Runtime.toInt(dynargs[2]), global::haxe.lang.Runtime.toBool(dynargs[3]));
                     break;
                 }
                 
                 
                 case 787675856:
                 {
-                    this.abortCraft(global::haxe.lang.Runtime.toString(dynargs[0]), ((int) (global::haxe.lang.Runtime.toInt(dynargs[1])) ));
+                    this.abortCraft(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toInt(dynargs[1]));
                     break;
                 }
                 
                 
                 case 1320645502:
                 {
-                    this.speedUpCraft(global::haxe.lang.Runtime.toString(dynargs[0]), ((int) (global::haxe.lang.Runtime.toInt(dynargs[1])) ));
+                    this.speedUpCraft(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toInt(dynargs[1]));
                     break;
                 }
                 
                 
                 case 1364309654:
                 {
-                    return this.collectCraft(global::haxe.lang.Runtime.toString(dynargs[0]), ((int) (global::haxe.lang.Runtime.toInt(dynargs[1])) ));
+                    return this.collectCraft(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toInt(dynargs[1]));
                 }
                 
                 
@@ -745,7 +745,7 @@ namespace bb.modules.map {
                 
                 case 2050908778:
                 {
-                    this.tapBuffBuilding(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]), ((int) (global::haxe.lang.Runtime.toInt(dynargs[2])) ));
+                    this.tapBuffBuilding(global::haxe.lang.Runtime.toString(dynargs[0]), global::haxe.lang.Runtime.toString(dynargs[1]), global::haxe.lang.Runtime.toInt(dynargs[2]));
                     break;
                 }
                 

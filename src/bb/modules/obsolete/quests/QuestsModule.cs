@@ -134,7 +134,7 @@ namespace bb.modules.obsolete.quests{
 				// Missions start as "available" and are moved straight to "started" only when the
 				// required group, if any, is finished.
 				if (this.checkIfGroupAvailable(groupId)) {
-					global::haxe.lang.Runtime.setField(mission, "state", 67859985, ((object) ("started") ));
+					global::haxe.lang.Runtime.setField(mission, "state", 67859985, "started");
 				}
 				
 				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", id}), mission);
@@ -327,7 +327,7 @@ namespace bb.modules.obsolete.quests{
 				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", id, "state"}), "started");
 				// startTime is set only the first time, so an earlier start time is kept.
 				if (( global::haxe.lang.Runtime.getField(mission, "startTime", 99632527, true) == default(object) )) {
-					this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", id, "startTime"}), ((object) (time) ));
+					this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", id, "startTime"}), time);
 				}
 				
 				return returnParams;
@@ -435,7 +435,7 @@ namespace bb.modules.obsolete.quests{
 											this.sendUpdateGroupEvent(time, groupId, fieldId);
 										}
 										else if (( ((int) (global::haxe.lang.Runtime.getField_f(stateData, "count", 1248019663, true)) ) != counter[0] )) {
-											this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", fieldId, "stateData", "count"}), ((object) (counter[0]) ));
+											this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", fieldId, "stateData", "count"}), counter[0]);
 										}
 										
 									}
@@ -472,7 +472,7 @@ namespace bb.modules.obsolete.quests{
 						string finishedGroupId = global::haxe.lang.Runtime.toString(finishedGroups.__get(_g4++));
 						// isFinished is set before startNextGroup, which skips finished groups and
 						// starts dependants only after this flag is in place.
-						this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", finishedGroupId, "isFinished"}), ((object) (true) ));
+						this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", finishedGroupId, "isFinished"}), true);
 						this.startNextGroup(finishedGroupId, time);
 						this.sendCompleteGroupEvent(time, finishedGroupId);
 						{
@@ -510,8 +510,8 @@ namespace bb.modules.obsolete.quests{
 						object prizeGroupMissions = ( (( prizeGroup != default(object) )) ? (global::haxe.lang.Runtime.getField(prizeGroup, "missions", 1621328551, true)) : (default(object)) );
 						object quest = ( (( prizeGroupMissions != default(object) )) ? (global::haxe.root.Reflect.field(prizeGroupMissions, questId)) : (default(object)) );
 						object questStateData = ( (( quest != default(object) )) ? (global::haxe.lang.Runtime.getField(quest, "stateData", 621466843, true)) : (default(object)) );
-						object questCount = ( (( questStateData != default(object) )) ? (((object) (global::haxe.lang.Runtime.getField_f(questStateData, "count", 1248019663, true)) )) : (default(object)) );
-						this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupPrizeIncrement, "missions", questId, "stateData", "count"}), ((object) (( (( questCount != default(object) )) ? (global::haxe.lang.Runtime.toInt(questCount)) : (0) ) + missionsCompletedCount) ));
+						object questCount = ( (( questStateData != default(object) )) ? global::haxe.lang.Runtime.getField_f(questStateData, "count", 1248019663, true) : (default(object)) );
+						this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupPrizeIncrement, "missions", questId, "stateData", "count"}), (((questCount != default(object))) ? (global::haxe.lang.Runtime.toInt(questCount)) : (0)) + missionsCompletedCount);
 					}
 					
 				}
@@ -533,7 +533,7 @@ namespace bb.modules.obsolete.quests{
 					_g = global::haxe.lang.Runtime.getField_f(serverOffset, "tzOffset", 1357535673, true);
 				}
 				else {
-					_g = ((double) (0) );
+					_g = 0;
 				}
 				
 				double tzOffsetMilliseconds = _g;
@@ -584,8 +584,8 @@ namespace bb.modules.obsolete.quests{
 				// The missions object is replaced wholesale, so every earlier daily mission and
 				// its progress are discarded before the new set is built.
 				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", "dailyMissions", "missions"}), new global::haxe.lang.DynamicObject(new int[]{}, new object[]{}, new int[]{}, new double[]{}));
-				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", "dailyMissions", "startTime"}), ((object) (time) ));
-				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", "dailyMissions", "isFinished"}), ((object) (false) ));
+				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", "dailyMissions", "startTime"}), time);
+				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", "dailyMissions", "isFinished"}), false);
 				object dailySettings = this.getLvlDailySettings(playerLevel);
 				int createdMissionCount = 0;
 				object missionTasks = global::haxe.lang.Runtime.getField(this.defs.get_missions(), "missionTasks", 343980450, true);
@@ -1050,7 +1050,7 @@ namespace bb.modules.obsolete.quests{
 										this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", missionQuestId, "state"}), "started");
 										object missionTask = global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(this.defs.get_missions(), "missionTasks", 343980450, true), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.root.Reflect.field(global::haxe.lang.Runtime.getField(groupDef, "missionsQuests", 127256664, true), missionQuestId), "missionTaskDef", 1094227092, true)));
 										int counterValue = this.condCountersCalculator.getCounterValue(global::haxe.lang.Runtime.getField(missionTask, "condition", 2083776923, true));
-										this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", missionQuestId, "stateData", "count"}), ((object) (counterValue) ));
+										this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", missionQuestId, "stateData", "count"}), counterValue);
 									}
 									
 								}
@@ -1089,7 +1089,7 @@ namespace bb.modules.obsolete.quests{
 					throw global::haxe.lang.HaxeException.wrap("Attempt to recieve reward before finish mission.");
 				}
 				
-				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", missionId, "stateData", "rewardReceived"}), ((object) (true) ));
+				this.dataStorage._set(new global::haxe.root.Array(new object[]{"missions", "currentGroups", groupId, "missions", missionId, "stateData", "rewardReceived"}), true);
 			}
 			
 		}
