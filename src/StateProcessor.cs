@@ -71,9 +71,9 @@ public class StateProcessor : StateProcessorBase
 		}
 		
 		
-		global::haxe.root.Array onames = global::haxe.root.Reflect.fields(heroes);
+		global::haxe.root.Array heroKeys = global::haxe.root.Reflect.fields(heroes);
 		// The count is appended with no separator, e.g. two heroes log as "Heroes: [a,b]2".
-		global::haxe.Log.trace.__hx_invoke2_o(0, global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Heroes: ", global::haxe.root.Std.@string(onames)), global::haxe.lang.Runtime.toString(onames.length)), 0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"traceHeroes", "StateProcessor", "cheatapi/StateProcessor.hx"}, new int[]{1981972957}, new double[]{26d}));
+		global::haxe.Log.trace.__hx_invoke2_o(0, global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("Heroes: ", global::haxe.root.Std.@string(heroKeys)), global::haxe.lang.Runtime.toString(heroKeys.length)), 0, new global::haxe.lang.DynamicObject(new int[]{302979532, 1547539107, 1648581351}, new object[]{"traceHeroes", "StateProcessor", "cheatapi/StateProcessor.hx"}, new int[]{1981972957}, new double[]{26d}));
 	}
 	
 	
