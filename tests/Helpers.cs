@@ -1,6 +1,5 @@
 using System;
 using haxe.lang;
-using haxe.root;
 
 static class H {
 	public static object Json(string text) {
