@@ -92,9 +92,9 @@ namespace requests {
 		
 		
 		public override object __hx_invoke1_o(double __fn_float1, object __fn_dyn1) {
-			string __temp_strVal__5 = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (global::haxe.lang.Runtime.toString(__fn_float1)) : (global::haxe.lang.Runtime.toString(__fn_dyn1)) );
+			string response = ( (( __fn_dyn1 == global::haxe.lang.Runtime.undefined )) ? (global::haxe.lang.Runtime.toString(__fn_float1)) : (global::haxe.lang.Runtime.toString(__fn_dyn1)) );
 			// A response with no state field gives null, which is printed as "null".
-			object rawState = global::haxe.lang.Runtime.getField(new global::haxe.format.JsonParser(__temp_strVal__5).doParse(), "state", 67859985, true);
+			object rawState = global::haxe.lang.Runtime.getField(new global::haxe.format.JsonParser(response).doParse(), "state", 67859985, true);
 			return global::haxe.format.JsonPrinter.print(rawState, default(global::haxe.lang.Function), " ");
 		}
 		

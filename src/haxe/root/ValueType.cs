@@ -144,10 +144,10 @@ namespace haxe.root{
 					return false;
 				}
 				
-				global::haxe.root.ValueType_TClass __temp_other2502 = ((global::haxe.root.ValueType_TClass) (other) );
+				global::haxe.root.ValueType_TClass otherClass = ((global::haxe.root.ValueType_TClass) (other) );
 				// The type test above makes sure the cast works. After it, only the parameter
 				// decides equality.
-				if (!global::haxe.root.Type.enumEq(this.c, __temp_other2502.c))
+				if (!global::haxe.root.Type.enumEq(this.c, otherClass.c))
 				{
 					return false;
 				}
@@ -214,8 +214,8 @@ namespace haxe.root{
 					return false;
 				}
 				
-				global::haxe.root.ValueType_TEnum __temp_other2505 = ((global::haxe.root.ValueType_TEnum) (other) );
-				if (!global::haxe.root.Type.enumEq(this.e, __temp_other2505.e))
+				global::haxe.root.ValueType_TEnum otherEnum = ((global::haxe.root.ValueType_TEnum) (other) );
+				if (!global::haxe.root.Type.enumEq(this.e, otherEnum.e))
 				{
 					return false;
 				}
